@@ -6,7 +6,6 @@ using System;
 
 namespace Org.Gdal.Gdal
 {
-    [Register("org/gdal/gdal/Dataset", DoNotGenerateAcw = true)]
     public partial class Dataset : Org.Gdal.Gdal.MajorObject
     {
         /// <summary>

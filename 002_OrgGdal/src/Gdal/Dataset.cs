@@ -207,7 +207,7 @@ namespace Org.Gdal.Gdal
 		/// GetAddBandHandler breaks override dispatch.
 		/// </summary>
 		[Register("AddBand", "()I", "GetAddBandHandler")]
-		public virtual int AddBand()
+		public virtual unsafe int AddBand()
 		{
 			return JniPeerMembers.InstanceMethods.InvokeVirtualInt32Method("AddBand.()I", this, null);
 		}

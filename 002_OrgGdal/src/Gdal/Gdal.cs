@@ -66,7 +66,7 @@ namespace Org.Gdal.Gdal
 				_members.StaticMethods.InvokeVoidMethod ("SetCacheMax.(I)V", __args);
 			}
 		}
-		public static int CacheUsed {
+		public static unsafe int CacheUsed {
 			// Metadata.xml XPath method reference: path="/*[@Name='org/gdal/gdal/gdal']/method[@Name='GetCacheUsed' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("GetCacheUsed", "()I", "")]
 			get {
@@ -74,14 +74,14 @@ namespace Org.Gdal.Gdal
 				return _members.StaticMethods.InvokeInt32Method ("GetCacheUsed.()I", null);
 			}
 		}
-		public static int DriverCount {
+		public static unsafe int DriverCount {
 			// Metadata.xml XPath method reference: path="/*[@Name='org/gdal/gdal/gdal']/method[@Name='GetDriverCount' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("GetDriverCount", "()I", "")]
 			get {
 				return _members.StaticMethods.InvokeInt32Method ("GetDriverCount.()I", null);
 			}
 		}
-		public static long ErrorCounter{
+		public static unsafe long ErrorCounter{
 			// Metadata.xml XPath method reference: path="/*[@Name='org/gdal/gdal/gdal']/method[@Name='GetErrorCounter' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("GetErrorCounter", "()J", "")]
 			get {
@@ -90,7 +90,7 @@ namespace Org.Gdal.Gdal
 				return _members.StaticMethods.InvokeInt64Method ("GetErrorCounter.()J", null);
 			}
 		}
-		public static global::Java.Util.Vector FileSystemsPrefixes {
+		public static unsafe global::Java.Util.Vector FileSystemsPrefixes {
 			// Metadata.xml XPath method reference: path="/*[@Name='org/gdal/gdal/gdal']/method[@Name='GetFileSystemsPrefixes' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("GetFileSystemsPrefixes", "()Ljava/util/Vector;", "")]
 			get {
@@ -99,7 +99,7 @@ namespace Org.Gdal.Gdal
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Vector> (_members.StaticMethods.InvokeObjectMethod ("GetFileSystemsPrefixes.()Ljava/util/Vector;", null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
-		public static string LastErrorMsg {
+		public static unsafe string LastErrorMsg {
 			// Metadata.xml XPath method reference: path="/*[@Name='org/gdal/gdal/gdal']/method[@Name='GetLastErrorMsg' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("GetLastErrorMsg", "()Ljava/lang/String;", "")]
 			get {
@@ -108,14 +108,14 @@ namespace Org.Gdal.Gdal
 				return global::Android.Runtime.JNIEnv.GetString (_members.StaticMethods.InvokeObjectMethod ("GetLastErrorMsg.()Ljava/lang/String;", null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
-		public static int LastErrorNo {
+		public static unsafe int LastErrorNo {
 			// Metadata.xml XPath method reference: path="/*[@Name='org/gdal/gdal/gdal']/method[@Name='GetLastErrorNo' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("GetLastErrorNo", "()I", "")]
 			get {
 				return _members.StaticMethods.InvokeInt32Method ("GetLastErrorNo.()I", null);
 			}
 		}
-		public static int LastErrorType {
+		public static unsafe int LastErrorType {
 			// Metadata.xml XPath method reference: path="/*[@Name='org/gdal/gdal/gdal']/method[@Name='GetLastErrorType' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("GetLastErrorType", "()I", "")]
 			get {
@@ -124,7 +124,7 @@ namespace Org.Gdal.Gdal
 		}
 		// Metadata.xml XPath method reference: path="/*[@Name='org/gdal/gdal/gdal']/method[@Name='AllRegister' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("AllRegister", "()V", "")]
-		public static void AllRegister ()
+		public static unsafe void AllRegister ()
 		{
 			// The Java method takes no arguments, so no argument block is passed.
 			_members.StaticMethods.InvokeVoidMethod ("AllRegister.()V", null);

@@ -82,7 +82,7 @@ namespace Org.Gdal.Gdalconst {
 		/// <summary>
 		/// Each read calls into Java, and the result is not cached on this side.
 		/// </summary>
-		public static bool IsAvailable {
+		public static unsafe bool IsAvailable {
 			[global::Android.Runtime.Register ("isAvailable", "()Z", "")]
 			get {
 				return _members.StaticMethods.InvokeBooleanMethod ("isAvailable.()Z", null);
@@ -98,35 +98,35 @@ namespace Org.Gdal.Gdalconst {
 		/// of a reported error, and CE_None means no error.
 		/// </summary>
 		[global::Android.Runtime.Register ("CE_Debug_get", "()I", "")]
-		public static int CE_Debug_get ()
+		public static unsafe int CE_Debug_get ()
 		{
 			const string __id = "CE_Debug_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CE_Failure_get", "()I", "")]
-		public static int CE_Failure_get ()
+		public static unsafe int CE_Failure_get ()
 		{
 			const string __id = "CE_Failure_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CE_Fatal_get", "()I", "")]
-		public static int CE_Fatal_get ()
+		public static unsafe int CE_Fatal_get ()
 		{
 			const string __id = "CE_Fatal_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CE_None_get", "()I", "")]
-		public static int CE_None_get ()
+		public static unsafe int CE_None_get ()
 		{
 			const string __id = "CE_None_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CE_Warning_get", "()I", "")]
-		public static int CE_Warning_get ()
+		public static unsafe int CE_Warning_get ()
 		{
 			const string __id = "CE_Warning_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -136,35 +136,35 @@ namespace Org.Gdal.Gdalconst {
 		/// CPLES_ values each select one escaping scheme for the library's string escaping.
 		/// </summary>
 		[global::Android.Runtime.Register ("CPLES_BackslashQuotable_get", "()I", "")]
-		public static int CPLES_BackslashQuotable_get ()
+		public static unsafe int CPLES_BackslashQuotable_get ()
 		{
 			const string __id = "CPLES_BackslashQuotable_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLES_CSV_get", "()I", "")]
-		public static int CPLES_CSV_get ()
+		public static unsafe int CPLES_CSV_get ()
 		{
 			const string __id = "CPLES_CSV_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLES_SQL_get", "()I", "")]
-		public static int CPLES_SQL_get ()
+		public static unsafe int CPLES_SQL_get ()
 		{
 			const string __id = "CPLES_SQL_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLES_URL_get", "()I", "")]
-		public static int CPLES_URL_get ()
+		public static unsafe int CPLES_URL_get ()
 		{
 			const string __id = "CPLES_URL_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLES_XML_get", "()I", "")]
-		public static int CPLES_XML_get ()
+		public static unsafe int CPLES_XML_get ()
 		{
 			const string __id = "CPLES_XML_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -176,119 +176,119 @@ namespace Org.Gdal.Gdalconst {
 		/// with fixed literals, since the values are only known at run time.
 		/// </summary>
 		[global::Android.Runtime.Register ("CPLE_AWSAccessDenied_get", "()I", "")]
-		public static int CPLE_AWSAccessDenied_get ()
+		public static unsafe int CPLE_AWSAccessDenied_get ()
 		{
 			const string __id = "CPLE_AWSAccessDenied_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_AWSBucketNotFound_get", "()I", "")]
-		public static int CPLE_AWSBucketNotFound_get ()
+		public static unsafe int CPLE_AWSBucketNotFound_get ()
 		{
 			const string __id = "CPLE_AWSBucketNotFound_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_AWSInvalidCredentials_get", "()I", "")]
-		public static int CPLE_AWSInvalidCredentials_get ()
+		public static unsafe int CPLE_AWSInvalidCredentials_get ()
 		{
 			const string __id = "CPLE_AWSInvalidCredentials_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_AWSObjectNotFound_get", "()I", "")]
-		public static int CPLE_AWSObjectNotFound_get ()
+		public static unsafe int CPLE_AWSObjectNotFound_get ()
 		{
 			const string __id = "CPLE_AWSObjectNotFound_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_AWSSignatureDoesNotMatch_get", "()I", "")]
-		public static int CPLE_AWSSignatureDoesNotMatch_get ()
+		public static unsafe int CPLE_AWSSignatureDoesNotMatch_get ()
 		{
 			const string __id = "CPLE_AWSSignatureDoesNotMatch_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_AppDefined_get", "()I", "")]
-		public static int CPLE_AppDefined_get ()
+		public static unsafe int CPLE_AppDefined_get ()
 		{
 			const string __id = "CPLE_AppDefined_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_AssertionFailed_get", "()I", "")]
-		public static int CPLE_AssertionFailed_get ()
+		public static unsafe int CPLE_AssertionFailed_get ()
 		{
 			const string __id = "CPLE_AssertionFailed_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_FileIO_get", "()I", "")]
-		public static int CPLE_FileIO_get ()
+		public static unsafe int CPLE_FileIO_get ()
 		{
 			const string __id = "CPLE_FileIO_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_HttpResponse_get", "()I", "")]
-		public static int CPLE_HttpResponse_get ()
+		public static unsafe int CPLE_HttpResponse_get ()
 		{
 			const string __id = "CPLE_HttpResponse_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_IllegalArg_get", "()I", "")]
-		public static int CPLE_IllegalArg_get ()
+		public static unsafe int CPLE_IllegalArg_get ()
 		{
 			const string __id = "CPLE_IllegalArg_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_NoWriteAccess_get", "()I", "")]
-		public static int CPLE_NoWriteAccess_get ()
+		public static unsafe int CPLE_NoWriteAccess_get ()
 		{
 			const string __id = "CPLE_NoWriteAccess_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_None_get", "()I", "")]
-		public static int CPLE_None_get ()
+		public static unsafe int CPLE_None_get ()
 		{
 			const string __id = "CPLE_None_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_NotSupported_get", "()I", "")]
-		public static int CPLE_NotSupported_get ()
+		public static unsafe int CPLE_NotSupported_get ()
 		{
 			const string __id = "CPLE_NotSupported_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_ObjectNull_get", "()I", "")]
-		public static int CPLE_ObjectNull_get ()
+		public static unsafe int CPLE_ObjectNull_get ()
 		{
 			const string __id = "CPLE_ObjectNull_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_OpenFailed_get", "()I", "")]
-		public static int CPLE_OpenFailed_get ()
+		public static unsafe int CPLE_OpenFailed_get ()
 		{
 			const string __id = "CPLE_OpenFailed_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_OutOfMemory_get", "()I", "")]
-		public static int CPLE_OutOfMemory_get ()
+		public static unsafe int CPLE_OutOfMemory_get ()
 		{
 			const string __id = "CPLE_OutOfMemory_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CPLE_UserInterrupt_get", "()I", "")]
-		public static int CPLE_UserInterrupt_get ()
+		public static unsafe int CPLE_UserInterrupt_get ()
 		{
 			const string __id = "CPLE_UserInterrupt_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -298,35 +298,35 @@ namespace Org.Gdal.Gdalconst {
 		/// CXT_ values are node types in the library's XML tree.
 		/// </summary>
 		[global::Android.Runtime.Register ("CXT_Attribute_get", "()I", "")]
-		public static int CXT_Attribute_get ()
+		public static unsafe int CXT_Attribute_get ()
 		{
 			const string __id = "CXT_Attribute_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CXT_Comment_get", "()I", "")]
-		public static int CXT_Comment_get ()
+		public static unsafe int CXT_Comment_get ()
 		{
 			const string __id = "CXT_Comment_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CXT_Element_get", "()I", "")]
-		public static int CXT_Element_get ()
+		public static unsafe int CXT_Element_get ()
 		{
 			const string __id = "CXT_Element_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CXT_Literal_get", "()I", "")]
-		public static int CXT_Literal_get ()
+		public static unsafe int CXT_Literal_get ()
 		{
 			const string __id = "CXT_Literal_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("CXT_Text_get", "()I", "")]
-		public static int CXT_Text_get ()
+		public static unsafe int CXT_Text_get ()
 		{
 			const string __id = "CXT_Text_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -386,28 +386,28 @@ namespace Org.Gdal.Gdalconst {
 		/// GARIO_ values are the states an asynchronous raster read can report.
 		/// </summary>
 		[global::Android.Runtime.Register ("GARIO_COMPLETE_get", "()I", "")]
-		public static int GARIO_COMPLETE_get ()
+		public static unsafe int GARIO_COMPLETE_get ()
 		{
 			const string __id = "GARIO_COMPLETE_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GARIO_ERROR_get", "()I", "")]
-		public static int GARIO_ERROR_get ()
+		public static unsafe int GARIO_ERROR_get ()
 		{
 			const string __id = "GARIO_ERROR_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GARIO_PENDING_get", "()I", "")]
-		public static int GARIO_PENDING_get ()
+		public static unsafe int GARIO_PENDING_get ()
 		{
 			const string __id = "GARIO_PENDING_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GARIO_UPDATE_get", "()I", "")]
-		public static int GARIO_UPDATE_get ()
+		public static unsafe int GARIO_UPDATE_get ()
 		{
 			const string __id = "GARIO_UPDATE_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -418,14 +418,14 @@ namespace Org.Gdal.Gdalconst {
 		/// the OF_ bit flags further down and should not be mixed with them.
 		/// </summary>
 		[global::Android.Runtime.Register ("GA_ReadOnly_get", "()I", "")]
-		public static int GA_ReadOnly_get ()
+		public static unsafe int GA_ReadOnly_get ()
 		{
 			const string __id = "GA_ReadOnly_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GA_Update_get", "()I", "")]
-		public static int GA_Update_get ()
+		public static unsafe int GA_Update_get ()
 		{
 			const string __id = "GA_Update_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -436,119 +436,119 @@ namespace Org.Gdal.Gdalconst {
 		/// that has no such meaning.
 		/// </summary>
 		[global::Android.Runtime.Register ("GCI_AlphaBand_get", "()I", "")]
-		public static int GCI_AlphaBand_get ()
+		public static unsafe int GCI_AlphaBand_get ()
 		{
 			const string __id = "GCI_AlphaBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_BlackBand_get", "()I", "")]
-		public static int GCI_BlackBand_get ()
+		public static unsafe int GCI_BlackBand_get ()
 		{
 			const string __id = "GCI_BlackBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_BlueBand_get", "()I", "")]
-		public static int GCI_BlueBand_get ()
+		public static unsafe int GCI_BlueBand_get ()
 		{
 			const string __id = "GCI_BlueBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_CyanBand_get", "()I", "")]
-		public static int GCI_CyanBand_get ()
+		public static unsafe int GCI_CyanBand_get ()
 		{
 			const string __id = "GCI_CyanBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_GrayIndex_get", "()I", "")]
-		public static int GCI_GrayIndex_get ()
+		public static unsafe int GCI_GrayIndex_get ()
 		{
 			const string __id = "GCI_GrayIndex_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_GreenBand_get", "()I", "")]
-		public static int GCI_GreenBand_get ()
+		public static unsafe int GCI_GreenBand_get ()
 		{
 			const string __id = "GCI_GreenBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_HueBand_get", "()I", "")]
-		public static int GCI_HueBand_get ()
+		public static unsafe int GCI_HueBand_get ()
 		{
 			const string __id = "GCI_HueBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_LightnessBand_get", "()I", "")]
-		public static int GCI_LightnessBand_get ()
+		public static unsafe int GCI_LightnessBand_get ()
 		{
 			const string __id = "GCI_LightnessBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_MagentaBand_get", "()I", "")]
-		public static int GCI_MagentaBand_get ()
+		public static unsafe int GCI_MagentaBand_get ()
 		{
 			const string __id = "GCI_MagentaBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_PaletteIndex_get", "()I", "")]
-		public static int GCI_PaletteIndex_get ()
+		public static unsafe int GCI_PaletteIndex_get ()
 		{
 			const string __id = "GCI_PaletteIndex_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_RedBand_get", "()I", "")]
-		public static int GCI_RedBand_get ()
+		public static unsafe int GCI_RedBand_get ()
 		{
 			const string __id = "GCI_RedBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_SaturationBand_get", "()I", "")]
-		public static int GCI_SaturationBand_get ()
+		public static unsafe int GCI_SaturationBand_get ()
 		{
 			const string __id = "GCI_SaturationBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_Undefined_get", "()I", "")]
-		public static int GCI_Undefined_get ()
+		public static unsafe int GCI_Undefined_get ()
 		{
 			const string __id = "GCI_Undefined_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_YCbCr_CbBand_get", "()I", "")]
-		public static int GCI_YCbCr_CbBand_get ()
+		public static unsafe int GCI_YCbCr_CbBand_get ()
 		{
 			const string __id = "GCI_YCbCr_CbBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_YCbCr_CrBand_get", "()I", "")]
-		public static int GCI_YCbCr_CrBand_get ()
+		public static unsafe int GCI_YCbCr_CrBand_get ()
 		{
 			const string __id = "GCI_YCbCr_CrBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_YCbCr_YBand_get", "()I", "")]
-		public static int GCI_YCbCr_YBand_get ()
+		public static unsafe int GCI_YCbCr_YBand_get ()
 		{
 			const string __id = "GCI_YCbCr_YBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GCI_YellowBand_get", "()I", "")]
-		public static int GCI_YellowBand_get ()
+		public static unsafe int GCI_YellowBand_get ()
 		{
 			const string __id = "GCI_YellowBand_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -559,21 +559,21 @@ namespace Org.Gdal.Gdalconst {
 		/// of them. Test each flag with a bitwise AND rather than with equality.
 		/// </summary>
 		[global::Android.Runtime.Register ("GDAL_DATA_COVERAGE_STATUS_DATA_get", "()I", "")]
-		public static int GDAL_DATA_COVERAGE_STATUS_DATA_get ()
+		public static unsafe int GDAL_DATA_COVERAGE_STATUS_DATA_get ()
 		{
 			const string __id = "GDAL_DATA_COVERAGE_STATUS_DATA_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDAL_DATA_COVERAGE_STATUS_EMPTY_get", "()I", "")]
-		public static int GDAL_DATA_COVERAGE_STATUS_EMPTY_get ()
+		public static unsafe int GDAL_DATA_COVERAGE_STATUS_EMPTY_get ()
 		{
 			const string __id = "GDAL_DATA_COVERAGE_STATUS_EMPTY_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDAL_DATA_COVERAGE_STATUS_UNIMPLEMENTED_get", "()I", "")]
-		public static int GDAL_DATA_COVERAGE_STATUS_UNIMPLEMENTED_get ()
+		public static unsafe int GDAL_DATA_COVERAGE_STATUS_UNIMPLEMENTED_get ()
 		{
 			const string __id = "GDAL_DATA_COVERAGE_STATUS_UNIMPLEMENTED_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -675,7 +675,7 @@ namespace Org.Gdal.Gdalconst {
 		/// with fixed numbers.
 		/// </summary>
 		[global::Android.Runtime.Register ("GDT_Byte_get", "()I", "")]
-		public static int GDT_Byte_get ()
+		public static unsafe int GDT_Byte_get ()
 		{
 			const string __id = "GDT_Byte_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -686,56 +686,56 @@ namespace Org.Gdal.Gdalconst {
 		/// part.
 		/// </summary>
 		[global::Android.Runtime.Register ("GDT_CFloat32_get", "()I", "")]
-		public static int GDT_CFloat32_get ()
+		public static unsafe int GDT_CFloat32_get ()
 		{
 			const string __id = "GDT_CFloat32_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_CFloat64_get", "()I", "")]
-		public static int GDT_CFloat64_get ()
+		public static unsafe int GDT_CFloat64_get ()
 		{
 			const string __id = "GDT_CFloat64_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_CInt16_get", "()I", "")]
-		public static int GDT_CInt16_get ()
+		public static unsafe int GDT_CInt16_get ()
 		{
 			const string __id = "GDT_CInt16_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_CInt32_get", "()I", "")]
-		public static int GDT_CInt32_get ()
+		public static unsafe int GDT_CInt32_get ()
 		{
 			const string __id = "GDT_CInt32_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_Float32_get", "()I", "")]
-		public static int GDT_Float32_get ()
+		public static unsafe int GDT_Float32_get ()
 		{
 			const string __id = "GDT_Float32_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_Float64_get", "()I", "")]
-		public static int GDT_Float64_get ()
+		public static unsafe int GDT_Float64_get ()
 		{
 			const string __id = "GDT_Float64_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_Int16_get", "()I", "")]
-		public static int GDT_Int16_get ()
+		public static unsafe int GDT_Int16_get ()
 		{
 			const string __id = "GDT_Int16_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_Int32_get", "()I", "")]
-		public static int GDT_Int32_get ()
+		public static unsafe int GDT_Int32_get ()
 		{
 			const string __id = "GDT_Int32_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -746,28 +746,28 @@ namespace Org.Gdal.Gdalconst {
 		/// iterating over types, never as the type of a band.
 		/// </summary>
 		[global::Android.Runtime.Register ("GDT_TypeCount_get", "()I", "")]
-		public static int GDT_TypeCount_get ()
+		public static unsafe int GDT_TypeCount_get ()
 		{
 			const string __id = "GDT_TypeCount_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_UInt16_get", "()I", "")]
-		public static int GDT_UInt16_get ()
+		public static unsafe int GDT_UInt16_get ()
 		{
 			const string __id = "GDT_UInt16_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_UInt32_get", "()I", "")]
-		public static int GDT_UInt32_get ()
+		public static unsafe int GDT_UInt32_get ()
 		{
 			const string __id = "GDT_UInt32_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GDT_Unknown_get", "()I", "")]
-		public static int GDT_Unknown_get ()
+		public static unsafe int GDT_Unknown_get ()
 		{
 			const string __id = "GDT_Unknown_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -777,21 +777,21 @@ namespace Org.Gdal.Gdalconst {
 		/// GFT_ values are the column types of a raster attribute table.
 		/// </summary>
 		[global::Android.Runtime.Register ("GFT_Integer_get", "()I", "")]
-		public static int GFT_Integer_get ()
+		public static unsafe int GFT_Integer_get ()
 		{
 			const string __id = "GFT_Integer_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFT_Real_get", "()I", "")]
-		public static int GFT_Real_get ()
+		public static unsafe int GFT_Real_get ()
 		{
 			const string __id = "GFT_Real_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFT_String_get", "()I", "")]
-		public static int GFT_String_get ()
+		public static unsafe int GFT_String_get ()
 		{
 			const string __id = "GFT_String_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -802,70 +802,70 @@ namespace Org.Gdal.Gdalconst {
 		/// count or a colour component.
 		/// </summary>
 		[global::Android.Runtime.Register ("GFU_AlphaMax_get", "()I", "")]
-		public static int GFU_AlphaMax_get ()
+		public static unsafe int GFU_AlphaMax_get ()
 		{
 			const string __id = "GFU_AlphaMax_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_AlphaMin_get", "()I", "")]
-		public static int GFU_AlphaMin_get ()
+		public static unsafe int GFU_AlphaMin_get ()
 		{
 			const string __id = "GFU_AlphaMin_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_Alpha_get", "()I", "")]
-		public static int GFU_Alpha_get ()
+		public static unsafe int GFU_Alpha_get ()
 		{
 			const string __id = "GFU_Alpha_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_BlueMax_get", "()I", "")]
-		public static int GFU_BlueMax_get ()
+		public static unsafe int GFU_BlueMax_get ()
 		{
 			const string __id = "GFU_BlueMax_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_BlueMin_get", "()I", "")]
-		public static int GFU_BlueMin_get ()
+		public static unsafe int GFU_BlueMin_get ()
 		{
 			const string __id = "GFU_BlueMin_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_Blue_get", "()I", "")]
-		public static int GFU_Blue_get ()
+		public static unsafe int GFU_Blue_get ()
 		{
 			const string __id = "GFU_Blue_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_Generic_get", "()I", "")]
-		public static int GFU_Generic_get ()
+		public static unsafe int GFU_Generic_get ()
 		{
 			const string __id = "GFU_Generic_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_GreenMax_get", "()I", "")]
-		public static int GFU_GreenMax_get ()
+		public static unsafe int GFU_GreenMax_get ()
 		{
 			const string __id = "GFU_GreenMax_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_GreenMin_get", "()I", "")]
-		public static int GFU_GreenMin_get ()
+		public static unsafe int GFU_GreenMin_get ()
 		{
 			const string __id = "GFU_GreenMin_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_Green_get", "()I", "")]
-		public static int GFU_Green_get ()
+		public static unsafe int GFU_Green_get ()
 		{
 			const string __id = "GFU_Green_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -875,63 +875,63 @@ namespace Org.Gdal.Gdalconst {
 		/// GFU_MaxCount is the number of usages, not a usage.
 		/// </summary>
 		[global::Android.Runtime.Register ("GFU_MaxCount_get", "()I", "")]
-		public static int GFU_MaxCount_get ()
+		public static unsafe int GFU_MaxCount_get ()
 		{
 			const string __id = "GFU_MaxCount_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_Max_get", "()I", "")]
-		public static int GFU_Max_get ()
+		public static unsafe int GFU_Max_get ()
 		{
 			const string __id = "GFU_Max_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_MinMax_get", "()I", "")]
-		public static int GFU_MinMax_get ()
+		public static unsafe int GFU_MinMax_get ()
 		{
 			const string __id = "GFU_MinMax_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_Min_get", "()I", "")]
-		public static int GFU_Min_get ()
+		public static unsafe int GFU_Min_get ()
 		{
 			const string __id = "GFU_Min_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_Name_get", "()I", "")]
-		public static int GFU_Name_get ()
+		public static unsafe int GFU_Name_get ()
 		{
 			const string __id = "GFU_Name_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_PixelCount_get", "()I", "")]
-		public static int GFU_PixelCount_get ()
+		public static unsafe int GFU_PixelCount_get ()
 		{
 			const string __id = "GFU_PixelCount_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_RedMax_get", "()I", "")]
-		public static int GFU_RedMax_get ()
+		public static unsafe int GFU_RedMax_get ()
 		{
 			const string __id = "GFU_RedMax_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_RedMin_get", "()I", "")]
-		public static int GFU_RedMin_get ()
+		public static unsafe int GFU_RedMin_get ()
 		{
 			const string __id = "GFU_RedMin_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GFU_Red_get", "()I", "")]
-		public static int GFU_Red_get ()
+		public static unsafe int GFU_Red_get ()
 		{
 			const string __id = "GFU_Red_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -941,14 +941,14 @@ namespace Org.Gdal.Gdalconst {
 		/// GF_Read and GF_Write give the direction of a raster transfer.
 		/// </summary>
 		[global::Android.Runtime.Register ("GF_Read_get", "()I", "")]
-		public static int GF_Read_get ()
+		public static unsafe int GF_Read_get ()
 		{
 			const string __id = "GF_Read_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GF_Write_get", "()I", "")]
-		public static int GF_Write_get ()
+		public static unsafe int GF_Write_get ()
 		{
 			const string __id = "GF_Write_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -959,28 +959,28 @@ namespace Org.Gdal.Gdalconst {
 		/// once. Test each flag with a bitwise AND.
 		/// </summary>
 		[global::Android.Runtime.Register ("GMF_ALL_VALID_get", "()I", "")]
-		public static int GMF_ALL_VALID_get ()
+		public static unsafe int GMF_ALL_VALID_get ()
 		{
 			const string __id = "GMF_ALL_VALID_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GMF_ALPHA_get", "()I", "")]
-		public static int GMF_ALPHA_get ()
+		public static unsafe int GMF_ALPHA_get ()
 		{
 			const string __id = "GMF_ALPHA_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GMF_NODATA_get", "()I", "")]
-		public static int GMF_NODATA_get ()
+		public static unsafe int GMF_NODATA_get ()
 		{
 			const string __id = "GMF_NODATA_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GMF_PER_DATASET_get", "()I", "")]
-		public static int GMF_PER_DATASET_get ()
+		public static unsafe int GMF_PER_DATASET_get ()
 		{
 			const string __id = "GMF_PER_DATASET_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -990,28 +990,28 @@ namespace Org.Gdal.Gdalconst {
 		/// GPI_ values give the colour model that a palette's entries use.
 		/// </summary>
 		[global::Android.Runtime.Register ("GPI_CMYK_get", "()I", "")]
-		public static int GPI_CMYK_get ()
+		public static unsafe int GPI_CMYK_get ()
 		{
 			const string __id = "GPI_CMYK_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GPI_Gray_get", "()I", "")]
-		public static int GPI_Gray_get ()
+		public static unsafe int GPI_Gray_get ()
 		{
 			const string __id = "GPI_Gray_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GPI_HLS_get", "()I", "")]
-		public static int GPI_HLS_get ()
+		public static unsafe int GPI_HLS_get ()
 		{
 			const string __id = "GPI_HLS_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GPI_RGB_get", "()I", "")]
-		public static int GPI_RGB_get ()
+		public static unsafe int GPI_RGB_get ()
 		{
 			const string __id = "GPI_RGB_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -1023,84 +1023,84 @@ namespace Org.Gdal.Gdalconst {
 		/// members. A value must come from the set that the receiving call expects.
 		/// </summary>
 		[global::Android.Runtime.Register ("GRA_Average_get", "()I", "")]
-		public static int GRA_Average_get ()
+		public static unsafe int GRA_Average_get ()
 		{
 			const string __id = "GRA_Average_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Bilinear_get", "()I", "")]
-		public static int GRA_Bilinear_get ()
+		public static unsafe int GRA_Bilinear_get ()
 		{
 			const string __id = "GRA_Bilinear_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_CubicSpline_get", "()I", "")]
-		public static int GRA_CubicSpline_get ()
+		public static unsafe int GRA_CubicSpline_get ()
 		{
 			const string __id = "GRA_CubicSpline_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Cubic_get", "()I", "")]
-		public static int GRA_Cubic_get ()
+		public static unsafe int GRA_Cubic_get ()
 		{
 			const string __id = "GRA_Cubic_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Lanczos_get", "()I", "")]
-		public static int GRA_Lanczos_get ()
+		public static unsafe int GRA_Lanczos_get ()
 		{
 			const string __id = "GRA_Lanczos_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Max_get", "()I", "")]
-		public static int GRA_Max_get ()
+		public static unsafe int GRA_Max_get ()
 		{
 			const string __id = "GRA_Max_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Med_get", "()I", "")]
-		public static int GRA_Med_get ()
+		public static unsafe int GRA_Med_get ()
 		{
 			const string __id = "GRA_Med_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Min_get", "()I", "")]
-		public static int GRA_Min_get ()
+		public static unsafe int GRA_Min_get ()
 		{
 			const string __id = "GRA_Min_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Mode_get", "()I", "")]
-		public static int GRA_Mode_get ()
+		public static unsafe int GRA_Mode_get ()
 		{
 			const string __id = "GRA_Mode_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_NearestNeighbour_get", "()I", "")]
-		public static int GRA_NearestNeighbour_get ()
+		public static unsafe int GRA_NearestNeighbour_get ()
 		{
 			const string __id = "GRA_NearestNeighbour_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Q1_get", "()I", "")]
-		public static int GRA_Q1_get ()
+		public static unsafe int GRA_Q1_get ()
 		{
 			const string __id = "GRA_Q1_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRA_Q3_get", "()I", "")]
-		public static int GRA_Q3_get ()
+		public static unsafe int GRA_Q3_get ()
 		{
 			const string __id = "GRA_Q3_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -1111,56 +1111,56 @@ namespace Org.Gdal.Gdalconst {
 		/// exist only in the GRA_ set.
 		/// </summary>
 		[global::Android.Runtime.Register ("GRIORA_Average_get", "()I", "")]
-		public static int GRIORA_Average_get ()
+		public static unsafe int GRIORA_Average_get ()
 		{
 			const string __id = "GRIORA_Average_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRIORA_Bilinear_get", "()I", "")]
-		public static int GRIORA_Bilinear_get ()
+		public static unsafe int GRIORA_Bilinear_get ()
 		{
 			const string __id = "GRIORA_Bilinear_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRIORA_CubicSpline_get", "()I", "")]
-		public static int GRIORA_CubicSpline_get ()
+		public static unsafe int GRIORA_CubicSpline_get ()
 		{
 			const string __id = "GRIORA_CubicSpline_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRIORA_Cubic_get", "()I", "")]
-		public static int GRIORA_Cubic_get ()
+		public static unsafe int GRIORA_Cubic_get ()
 		{
 			const string __id = "GRIORA_Cubic_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRIORA_Gauss_get", "()I", "")]
-		public static int GRIORA_Gauss_get ()
+		public static unsafe int GRIORA_Gauss_get ()
 		{
 			const string __id = "GRIORA_Gauss_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRIORA_Lanczos_get", "()I", "")]
-		public static int GRIORA_Lanczos_get ()
+		public static unsafe int GRIORA_Lanczos_get ()
 		{
 			const string __id = "GRIORA_Lanczos_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRIORA_Mode_get", "()I", "")]
-		public static int GRIORA_Mode_get ()
+		public static unsafe int GRIORA_Mode_get ()
 		{
 			const string __id = "GRIORA_Mode_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRIORA_NearestNeighbour_get", "()I", "")]
-		public static int GRIORA_NearestNeighbour_get ()
+		public static unsafe int GRIORA_NearestNeighbour_get ()
 		{
 			const string __id = "GRIORA_NearestNeighbour_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -1170,14 +1170,14 @@ namespace Org.Gdal.Gdalconst {
 		/// GRTT_ values say whether a raster attribute table is thematic or athematic.
 		/// </summary>
 		[global::Android.Runtime.Register ("GRTT_ATHEMATIC_get", "()I", "")]
-		public static int GRTT_ATHEMATIC_get ()
+		public static unsafe int GRTT_ATHEMATIC_get ()
 		{
 			const string __id = "GRTT_ATHEMATIC_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GRTT_THEMATIC_get", "()I", "")]
-		public static int GRTT_THEMATIC_get ()
+		public static unsafe int GRTT_THEMATIC_get ()
 		{
 			const string __id = "GRTT_THEMATIC_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -1187,21 +1187,21 @@ namespace Org.Gdal.Gdalconst {
 		/// GTO_ values describe how data is organised within tiles.
 		/// </summary>
 		[global::Android.Runtime.Register ("GTO_BIT_get", "()I", "")]
-		public static int GTO_BIT_get ()
+		public static unsafe int GTO_BIT_get ()
 		{
 			const string __id = "GTO_BIT_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GTO_BSQ_get", "()I", "")]
-		public static int GTO_BSQ_get ()
+		public static unsafe int GTO_BSQ_get ()
 		{
 			const string __id = "GTO_BSQ_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("GTO_TIP_get", "()I", "")]
-		public static int GTO_TIP_get ()
+		public static unsafe int GTO_TIP_get ()
 		{
 			const string __id = "GTO_TIP_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -1212,28 +1212,28 @@ namespace Org.Gdal.Gdalconst {
 		/// only selects dataset kinds; the access mode still comes from OF_READONLY or OF_UPDATE.
 		/// </summary>
 		[global::Android.Runtime.Register ("OF_ALL_get", "()I", "")]
-		public static int OF_ALL_get ()
+		public static unsafe int OF_ALL_get ()
 		{
 			const string __id = "OF_ALL_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("OF_GNM_get", "()I", "")]
-		public static int OF_GNM_get ()
+		public static unsafe int OF_GNM_get ()
 		{
 			const string __id = "OF_GNM_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("OF_RASTER_get", "()I", "")]
-		public static int OF_RASTER_get ()
+		public static unsafe int OF_RASTER_get ()
 		{
 			const string __id = "OF_RASTER_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("OF_READONLY_get", "()I", "")]
-		public static int OF_READONLY_get ()
+		public static unsafe int OF_READONLY_get ()
 		{
 			const string __id = "OF_READONLY_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -1244,21 +1244,21 @@ namespace Org.Gdal.Gdalconst {
 		/// name instead of opening a new one.
 		/// </summary>
 		[global::Android.Runtime.Register ("OF_SHARED_get", "()I", "")]
-		public static int OF_SHARED_get ()
+		public static unsafe int OF_SHARED_get ()
 		{
 			const string __id = "OF_SHARED_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("OF_UPDATE_get", "()I", "")]
-		public static int OF_UPDATE_get ()
+		public static unsafe int OF_UPDATE_get ()
 		{
 			const string __id = "OF_UPDATE_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
 		}
 
 		[global::Android.Runtime.Register ("OF_VECTOR_get", "()I", "")]
-		public static int OF_VECTOR_get ()
+		public static unsafe int OF_VECTOR_get ()
 		{
 			const string __id = "OF_VECTOR_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);
@@ -1268,7 +1268,7 @@ namespace Org.Gdal.Gdalconst {
 		/// With OF_VERBOSE_ERROR, a failed open reports an error rather than failing quietly.
 		/// </summary>
 		[global::Android.Runtime.Register ("OF_VERBOSE_ERROR_get", "()I", "")]
-		public static int OF_VERBOSE_ERROR_get ()
+		public static unsafe int OF_VERBOSE_ERROR_get ()
 		{
 			const string __id = "OF_VERBOSE_ERROR_get.()I";
 			return _members.StaticMethods.InvokeInt32Method (__id, null);

@@ -47,7 +47,7 @@ namespace Org.Gdal.Ogr {
         /// Each read makes a JNI call and nothing is cached. The value reflects the state at the
         /// moment of the read.
         /// </summary>
-        public static int DriverCount {
+        public static unsafe int DriverCount {
             [Register ("GetDriverCount", "()I", "")]
             get {
                 return _members.StaticMethods.InvokeInt32Method ("GetDriverCount.()I", null);
@@ -75,7 +75,7 @@ namespace Org.Gdal.Ogr {
         /// <summary>
         /// Read live through JNI on every access.
         /// </summary>
-        public static int OpenDSCount {
+        public static unsafe int OpenDSCount {
             [Register ("GetOpenDSCount", "()I", "")]
             get {
                 return _members.StaticMethods.InvokeInt32Method ("GetOpenDSCount.()I", null);

@@ -24,7 +24,8 @@ namespace Org.Gdal.Ogr {
 				// while the call is still running. A null p1 goes to Java as a null reference, not
 				// as a failure on this side.
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// TransferLocalRef makes GetString take over the local reference returned by the
 				// call and delete it, so no DeleteLocalRef is needed here. Adding one would free
 				// the reference twice.
@@ -47,7 +48,8 @@ namespace Org.Gdal.Ogr {
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// The count is returned exactly as the Java side gives it, with no check that it
 				// is positive.
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -64,7 +66,8 @@ namespace Org.Gdal.Ogr {
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// The style table comes back as a raw pointer, not a wrapper object. The caller
 				// has to wrap it and decide who owns it.
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -79,7 +82,8 @@ namespace Org.Gdal.Ogr {
 			try {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -99,7 +103,8 @@ namespace Org.Gdal.Ogr {
 				// The layer is given as a pointer (p2) plus its wrapper (p3), just as the data
 				// source is given as p0 plus p1. The two pairs must stay in this order to match
 				// the signature.
-				_members.StaticMethods.InvokeVoidMethod (__id, __p0, __p1, __p2, __p3);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2, __p3 };
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				// p1 and p3 are both wrappers whose Handles were passed in, so both are kept
 				// alive; dropping either one would expose that argument to early collection.
@@ -118,7 +123,8 @@ namespace Org.Gdal.Ogr {
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// The int status code is passed through unchanged. Success and failure are decided
 				// by the caller, not in this method.
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -135,7 +141,8 @@ namespace Org.Gdal.Ogr {
 			var __p0 = new JniArgumentValue (p0);
 			// The result is a native pointer given as a long. It is returned without any check, so
 			// a zero result reaches the caller unchanged.
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0 };
+			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 			return __rm;
 		}
 
@@ -152,7 +159,8 @@ namespace Org.Gdal.Ogr {
 				// The style table pointer p2 goes across as a plain long. Keeping p3 alive only
 				// keeps the Java wrapper reachable during the call and does not take ownership of
 				// the native table.
-				_members.StaticMethods.InvokeVoidMethod (__id, __p0, __p1, __p2, __p3);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2, __p3 };
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (p1);
 				global::System.GC.KeepAlive (p3);
@@ -170,7 +178,8 @@ namespace Org.Gdal.Ogr {
 				var __p2 = new JniArgumentValue (p2);
 				// p2 is forwarded as a plain int flag. This overload differs from _SWIG_1 only by
 				// that extra argument.
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -187,7 +196,8 @@ namespace Org.Gdal.Ogr {
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// This overload has no flag argument, so whatever default applies is chosen on the
 				// Java side.
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -203,7 +213,8 @@ namespace Org.Gdal.Ogr {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// The return code is passed through without interpretation.
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -225,7 +236,8 @@ namespace Org.Gdal.Ogr {
 				var __p2 = new JniArgumentValue (native_p2);
 				// The JNI boolean is turned into a C# bool by InvokeBooleanMethod, so no
 				// conversion is needed here.
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
 				// Local references are limited per native frame. Deleting this one here keeps
@@ -246,7 +258,8 @@ namespace Org.Gdal.Ogr {
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// The object result is a local reference; GetString on the next line takes it
 				// over. A null result gives a null string.
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -281,7 +294,8 @@ namespace Org.Gdal.Ogr {
 				var __p5 = new JniArgumentValue ((p5 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p5).Handle);
 				// The long returned is a native pointer to the new data source. It is not wrapped
 				// here, so ownership and release are left to the caller.
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0, __p1, __p2, __p3, __p4, __p5);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2, __p3, __p4, __p5 };
+				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
 				// Only the string created in this method is deleted. The Handles of p1, p3 and p5
@@ -307,7 +321,8 @@ namespace Org.Gdal.Ogr {
 				var __p2 = new JniArgumentValue (p2);
 				var __p3 = new JniArgumentValue ((p3 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 				var __p4 = new JniArgumentValue (native_p4);
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0, __p1, __p2, __p3, __p4);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2, __p3, __p4 };
+				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p4);
@@ -329,7 +344,8 @@ namespace Org.Gdal.Ogr {
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __p2 = new JniArgumentValue (native_p2);
 				var __p3 = new JniArgumentValue ((p3 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0, __p1, __p2, __p3);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2, __p3 };
+				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
 				// The local string reference is deleted before the KeepAlive calls. The order does
@@ -351,7 +367,8 @@ namespace Org.Gdal.Ogr {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __p2 = new JniArgumentValue (native_p2);
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -371,7 +388,8 @@ namespace Org.Gdal.Ogr {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __p2 = new JniArgumentValue (native_p2);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -389,7 +407,8 @@ namespace Org.Gdal.Ogr {
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// A void call that passes only the pointer and its wrapper. The KeepAlive in
 				// finally still matters because the Handle was read before the call.
-				_members.StaticMethods.InvokeVoidMethod (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (p1);
 			}
@@ -403,7 +422,8 @@ namespace Org.Gdal.Ogr {
 			try {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -425,7 +445,8 @@ namespace Org.Gdal.Ogr {
 				var __p3 = new JniArgumentValue (p3);
 				// A zero pointer from a failed open is returned as is, so callers must check the
 				// value before wrapping it.
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0, __p1, __p2, __p3);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2, __p3 };
+				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -443,7 +464,8 @@ namespace Org.Gdal.Ogr {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __p2 = new JniArgumentValue (native_p2);
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -459,7 +481,8 @@ namespace Org.Gdal.Ogr {
 			try {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				_members.StaticMethods.InvokeVoidMethod (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (p1);
 			}
@@ -473,7 +496,8 @@ namespace Org.Gdal.Ogr {
 			// alive.
 			const string __id = "Driver_SWIGUpcast.(J)J";
 			var __p0 = new JniArgumentValue (p0);
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0 };
+			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 			return __rm;
 		}
 
@@ -489,7 +513,8 @@ namespace Org.Gdal.Ogr {
 				var __p2 = new JniArgumentValue (native_p2);
 				// The capability name is passed as a local string reference, which the finally
 				// block deletes after the call returns.
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -505,7 +530,8 @@ namespace Org.Gdal.Ogr {
 			try {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -525,7 +551,8 @@ namespace Org.Gdal.Ogr {
 				// the feature definition copies it or keeps it is decided on the native side, not
 				// here.
 				var __p3 = new JniArgumentValue ((p3 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-				_members.StaticMethods.InvokeVoidMethod (__id, __p0, __p1, __p2, __p3);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2, __p3 };
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (p1);
 				global::System.GC.KeepAlive (p3);
@@ -544,7 +571,8 @@ namespace Org.Gdal.Ogr {
 				// This works like AddFieldDefn, but for geometry fields; both wrappers are kept
 				// alive until the call returns.
 				var __p3 = new JniArgumentValue ((p3 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-				_members.StaticMethods.InvokeVoidMethod (__id, __p0, __p1, __p2, __p3);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2, __p3 };
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (p1);
 				global::System.GC.KeepAlive (p3);
@@ -562,7 +590,8 @@ namespace Org.Gdal.Ogr {
 				// The index is forwarded unchecked, so any range check happens on the Java or
 				// native side. The int result is a status code.
 				var __p2 = new JniArgumentValue (p2);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -577,7 +606,8 @@ namespace Org.Gdal.Ogr {
 			try {
 				var __p0 = new JniArgumentValue (p0);
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -595,7 +625,8 @@ namespace Org.Gdal.Ogr {
 				var __p2 = new JniArgumentValue (p2);
 				// The field definition comes back as a raw pointer for index p2. The index is not
 				// range-checked here, and a zero pointer is returned unchanged.
-				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);
@@ -614,7 +645,8 @@ namespace Org.Gdal.Ogr {
 				var __p2 = new JniArgumentValue (native_p2);
 				// The lookup result is returned as the Java side gives it, including any value
 				// that means the field was not found.
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1, __p2);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1, __p2 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -632,7 +664,8 @@ namespace Org.Gdal.Ogr {
 				var __p1 = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				// The geometry field count is kept separate from GetFieldCount, so the two counts
 				// must not be added to index one list.
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __p0, __p1);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [] { __p0, __p1 };
+				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 				return __rm;
 			} finally {
 				global::System.GC.KeepAlive (p1);

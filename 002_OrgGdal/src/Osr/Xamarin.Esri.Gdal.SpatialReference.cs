@@ -6,7 +6,6 @@ using Java.Interop;
 
 namespace Org.Gdal.Osr
 {
-    [global::Android.Runtime.Register("org/gdal/osr/SpatialReference", DoNotGenerateAcw = true)]
     public partial class SpatialReference : global::Java.Lang.Object, global::Java.Lang.ICloneable
     {
         /// <summary>
