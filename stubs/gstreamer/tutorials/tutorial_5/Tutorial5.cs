@@ -126,13 +126,15 @@ namespace org.freedesktop.gstreamer.tutorials.tutorial_5
 		/// <summary>Play and pause asked for by the user (not the seek bar's pause) set what the user asked for.</summary>
 		public void nativePlay ()
 		{
-			isPlayingDesired |= !tracking;
+			if (!tracking)
+				isPlayingDesired = true;
 			player?.Play ();
 		}
 
 		public void nativePause ()
 		{
-			isPlayingDesired &= tracking;
+			if (!tracking)
+				isPlayingDesired = false;
 			player?.Pause ();
 		}
 
