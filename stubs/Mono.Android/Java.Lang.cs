@@ -142,8 +142,8 @@ namespace Java.Lang
 				}
 				for (var j = javaClass; j != null; j = j.BaseType) {
 					if (bound.TryGetValue (Jvm.Vm.ClassName (j), out var b)) {
-						if (type.IsAssignableFrom (b) && !b.IsAbstract)
-							return b;
+						if (type.IsAssignableFrom (b))
+							type = b;
 						break;
 					}
 				}

@@ -363,20 +363,22 @@ namespace Jvm
 		public static unsafe object? CallStatic (Type cls, string encodedMember, JniArgumentValue* args)
 		{
 			var (name, sig) = Split (encodedMember);
-			var m = FindMethod (cls, name, sig) ?? throw Throw ("java.lang.NoSuchMethodError", $"{ClassName (cls)}.{name}{sig}");
-			var ps = ParseParameters (sig, out _);
-			var values = ReadArguments (ps, args);
-			return Run (() => Reflect (m, null, values));
+			var values = ReadArguments (ParseParameters (sig, out _), args);
+			return Run (() => Reflect (FindMethod (cls, name, sig) ?? throw Throw ("java.lang.NoSuchMethodError", $"{ClassName (cls)}.{name}{sig}"), null, values));
 		}
 
 		/// <summary>Runs the Java implementation of an instance method (the bindings' InvokeVirtual*).</summary>
 		public static unsafe object? CallInstance (IntPtr self, string encodedMember, JniArgumentValue* args)
 		{
-			var target = Deref (self) ?? throw Throw ("java.lang.NullPointerException", encodedMember);
+			var target = Deref (self);
 			var (name, sig) = Split (encodedMember);
-			var m = FindMethod (target.GetType (), name, sig) ?? throw Throw ("java.lang.NoSuchMethodError", $"{ClassName (target.GetType ())}.{name}{sig}");
 			var values = ReadArguments (ParseParameters (sig, out _), args);
-			return Run (() => Reflect (m, target, values));
+			return Run (() => {
+				if (target == null)
+					throw Throw ("java.lang.NullPointerException", encodedMember);
+				var m = FindMethod (target.GetType (), name, sig) ?? throw Throw ("java.lang.NoSuchMethodError", $"{ClassName (target.GetType ())}.{name}{sig}");
+				return Reflect (m, target, values);
+			});
 		}
 
 		public static unsafe IntPtr AllocObject (Type declaringType)
@@ -394,9 +396,8 @@ namespace Jvm
 		public static unsafe void RunConstructor (IntPtr self, string sig, JniArgumentValue* args)
 		{
 			var target = Deref (self)!;
-			var m = FindMethod (target.GetType (), "<init>", sig) ?? throw Throw ("java.lang.NoSuchMethodError", $"{ClassName (target.GetType ())}.<init>{sig}");
 			var values = ReadArguments (ParseParameters (sig, out _), args);
-			Run (() => Reflect (m, target, values));
+			Run (() => Reflect (FindMethod (target.GetType (), "<init>", sig) ?? throw Throw ("java.lang.NoSuchMethodError", $"{ClassName (target.GetType ())}.<init>{sig}"), target, values));
 		}
 
 		/// <summary>Creates a Java object as Java code's <c>new</c> does, from Java-side code.</summary>
@@ -410,18 +411,23 @@ namespace Jvm
 		public static object? GetField (object? target, Type cls, string encodedMember)
 		{
 			var (name, sig) = Split (encodedMember);
-			var m = FindField (cls, name, sig) ?? throw Throw ("java.lang.NoSuchFieldError", $"{ClassName (cls)}.{name}");
-			return m is FieldInfo f ? f.GetValue (f.IsStatic ? null : target) : Run (() => ((PropertyInfo) m).GetValue (target));
+			return Run (() => {
+				var m = FindField (cls, name, sig) ?? throw Throw ("java.lang.NoSuchFieldError", $"{ClassName (cls)}.{name}");
+				return m is FieldInfo f ? f.GetValue (f.IsStatic ? null : target) : ((PropertyInfo) m).GetValue (target);
+			});
 		}
 
 		public static void SetField (object? target, Type cls, string encodedMember, object? value)
 		{
 			var (name, sig) = Split (encodedMember);
-			var m = FindField (cls, name, sig) ?? throw Throw ("java.lang.NoSuchFieldError", $"{ClassName (cls)}.{name}");
-			if (m is FieldInfo f)
-				f.SetValue (f.IsStatic ? null : target, value);
-			else
-				Run (() => { ((PropertyInfo) m).SetValue (target, value); return null; });
+			Run (() => {
+				var m = FindField (cls, name, sig) ?? throw Throw ("java.lang.NoSuchFieldError", $"{ClassName (cls)}.{name}");
+				if (m is FieldInfo f)
+					f.SetValue (f.IsStatic ? null : target, value);
+				else
+					((PropertyInfo) m).SetValue (target, value);
+				return null;
+			});
 		}
 
 		/// <summary>
