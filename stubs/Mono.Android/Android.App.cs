@@ -16,7 +16,7 @@ namespace Android.OS
 namespace Android.Content
 {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public abstract class Context : Java.Lang.Object
+	public abstract partial class Context : Java.Lang.Object
 	{
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}

@@ -161,6 +161,7 @@ namespace Java.Interop
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) { var t = Target (self); return (bool) Jvm.Vm.GetField (t, t.GetType (), encodedMember)!; }
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) { var t = Target (self); return (long) Jvm.Vm.GetField (t, t.GetType (), encodedMember)!; }
+			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) { var t = Target (self); return Local (Jvm.Vm.GetField (t, t.GetType (), encodedMember)); }
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) { var t = Target (self); Jvm.Vm.SetField (t, t.GetType (), encodedMember, value); }
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) { var t = Target (self); Jvm.Vm.SetField (t, t.GetType (), encodedMember, value); }
 		}
