@@ -13,15 +13,6 @@ namespace Android.OS
 	}
 }
 
-namespace Android.Content
-{
-	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public abstract partial class Context : Java.Lang.Object
-	{
-		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
-}
-
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]

@@ -6,8 +6,11 @@ using Java.Interop;
 
 namespace Android.Content
 {
-	public abstract partial class Context
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object
 	{
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
 
 		public const string SensorService = "sensor";

@@ -8,13 +8,6 @@ namespace android.os
 	}
 }
 
-namespace android.content
-{
-	public abstract class Context
-	{
-	}
-}
-
 namespace android.app
 {
 	public class Activity : android.content.Context

@@ -3,7 +3,7 @@
 // Application.Context.
 namespace android.content
 {
-	public abstract partial class Context
+	public abstract class Context
 	{
 		static readonly android.hardware.SensorManager sensors = new android.hardware.SensorManager ();
 
@@ -13,7 +13,7 @@ namespace android.content
 
 namespace android.app
 {
-	public partial class Application : android.content.Context
+	public class Application : android.content.Context
 	{
 	}
 }
