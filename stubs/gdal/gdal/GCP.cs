@@ -57,7 +57,8 @@ namespace org.gdal.gdal
 			var list = Marshal.AllocHGlobal (Math.Max (1, gcps.Length * gdalJNI.GcpSize));
 			var buf = new byte [gdalJNI.GcpSize];
 			for (int i = 0; i < gcps.Length; i++) {
-				Marshal.Copy (new IntPtr (getCPtr (gcps [i]) != 0 ? getCPtr (gcps [i]) : throw new java.lang.NullPointerException ("GCP")), buf, 0, buf.Length);
+				var p = getCPtr (gcps [i]);
+				Marshal.Copy (p != 0 ? new IntPtr (p) : throw new java.lang.NullPointerException ("GCP"), buf, 0, buf.Length);
 				Marshal.Copy (buf, 0, list + i * buf.Length, buf.Length);
 			}
 			return list;

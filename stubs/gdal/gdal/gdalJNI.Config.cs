@@ -83,7 +83,7 @@ namespace org.gdal.gdal
 
 		/// <summary>libgdal's own error handler of that name (CPLQuietErrorHandler, CPLDefaultErrorHandler, CPLLoggingErrorHandler).</summary>
 		static IntPtr Handler (string name) =>
-			NativeLibrary.TryGetExport (NativeLibrary.Load (Lib.Gdal), name, out var p) && name.EndsWith ("ErrorHandler") ? p : IntPtr.Zero;
+			name.EndsWith ("ErrorHandler") && NativeLibrary.TryGetExport (NativeLibrary.Load (Lib.Gdal), name, out var p) ? p : IntPtr.Zero;
 
 		/// <summary>Pushes the named handler of libgdal on this thread's handler stack; no name is the quiet one.</summary>
 		public static int PushErrorHandler (string? pszCallbackName = null)
