@@ -1,0 +1,110 @@
+using System;
+using Org.Gdal.Osr;
+using Xunit;
+
+namespace Tests
+{
+	public class OsrTests
+	{
+		static SpatialReference Epsg (int code)
+		{
+			var s = new SpatialReference ();
+			Assert.Equal (0, s.ImportFromEPSG (code));
+			return s;
+		}
+
+		static Java.Util.Vector Lines (params string [] lines)
+		{
+			var v = new Java.Util.Vector ();
+			foreach (var l in lines)
+				v.Add (l);
+			return v;
+		}
+
+		// job 14: import/export, queries, setters, validate, ESRI morphing
+		[Fact]
+		public void SpatialReferences ()
+		{
+			var utm = Epsg (32631);
+			Assert.Equal (1, utm.IsProjected ());
+			Assert.Equal (31, utm.UTMZone);
+			Assert.Equal ("32631", utm.GetAuthorityCode ("PROJCS"));
+			Assert.Equal (3, utm.GetNormProjParm ("central_meridian"), 6);
+			Assert.Equal (6378137, utm.SemiMajor);
+			Assert.Contains ("+proj=utm +zone=31", utm.ExportToProj4 ());
+			Assert.Equal (0, utm.Validate ());
+
+			var fromWkt = new SpatialReference (utm.ExportToWkt ());
+			Assert.Equal (1, fromWkt.IsSame (utm));
+			var fromXml = new SpatialReference ();
+			Assert.Equal (0, fromXml.ImportFromXML (utm.ExportToXML ()));
+			Assert.Equal (1, fromXml.IsSameGeogCS (utm));
+
+			var built = new SpatialReference ();
+			built.SetProjCS ("UTM 31N");
+			built.SetWellKnownGeogCS ("WGS84");
+			built.SetTM (0, 3, 0.9996, 500000, 0);
+			Assert.Equal (31, built.UTMZone);
+			Assert.Equal (0, built.AutoIdentifyEPSG ());
+			Assert.Equal ("32631", built.GetAuthorityCode (null));
+
+			var south = new SpatialReference ();
+			south.SetWellKnownGeogCS ("WGS84");
+			south.SetUTM (33, 0);
+			Assert.Equal (-33, south.UTMZone);
+
+			var esri = utm.Clone ();
+			Assert.Equal (0, esri.MorphToESRI ());
+			Assert.Contains ("WGS_1984_UTM_Zone_31N", esri.ExportToWkt ());
+			var back = new SpatialReference ();
+			Assert.Equal (0, back.ImportFromESRI (Lines (esri.ExportToWkt ())));
+			Assert.Equal (1, back.IsSameGeogCS (utm));
+
+			var pci = new string [1];
+			var parms = new double [17];
+			Assert.Equal (0, utm.ExportToPCI (pci, new string [1], parms));
+			Assert.StartsWith ("UTM", pci [0]);
+			Assert.True (OsrJNI.ProjectionMethods.Size () > 20);
+			var method = new string [1];
+			Assert.Contains ("scale_factor", OsrJNI.GetProjectionMethodParameterList ("Transverse_Mercator", method));
+			Assert.Equal ("Transverse Mercator", method [0]);
+		}
+
+		// rules: IsSame tells systems apart; an unknown EPSG code fails with libgdal's error
+		[Fact]
+		public void SamenessAndUnknownCodes ()
+		{
+			var wgs84 = Epsg (4326);
+			Assert.Equal (0, wgs84.IsSame (Epsg (3857)));
+			Assert.Equal (1, wgs84.IsSameGeogCS (Epsg (3857).CloneGeogCS ()));
+			Assert.NotEqual (0, new SpatialReference ().ImportFromEPSG (999999));
+			OsrJNI.UseExceptions ();
+			try {
+				var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => new SpatialReference ().ImportFromEPSG (999999));
+				Assert.Contains ("not found", e.Message);
+			} finally {
+				OsrJNI.DontUseExceptions ();
+			}
+		}
+
+		// job 15 (points): a transformation between two systems through the SWIG layer
+		[Fact]
+		public void TransformPoints ()
+		{
+			var wgs84 = new SpatialReference ();
+			wgs84.ImportFromProj4 ("+proj=longlat +datum=WGS84");
+			var utm = Epsg (32631);
+			long ct = OsrJNI.New_CoordinateTransformation (SpatialReference.GetCPtr (wgs84), wgs84, SpatialReference.GetCPtr (utm), utm);
+			Assert.NotEqual (0, ct);
+			var p = new double [3];
+			OsrJNI.CoordinateTransformation_TransformPoint__SWIG_2 (ct, null!, p, 3, 0);
+			Assert.Equal (500000, p [0], 3);
+			Assert.Equal (0, p [1], 3);
+			var pts = new [] { new double [] { 3, 45 }, new double [] { 4, 46, 10 } };
+			OsrJNI.CoordinateTransformation_TransformPoints (ct, null!, pts);
+			Assert.Equal (500000, pts [0] [0], 3);
+			Assert.True (pts [1] [1] > 5000000);
+			OsrJNI.Delete_CoordinateTransformation (ct);
+		}
+	}
+}
