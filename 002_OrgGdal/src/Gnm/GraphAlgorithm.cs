@@ -8,8 +8,8 @@ namespace Org.Gdal.Gnm {
 	[global::Android.Runtime.Register ("org/gdal/gnm/GraphAlgorithm", DoNotGenerateAcw=true)]
 	public partial class GraphAlgorithm : global::Java.Lang.Object {
 		/// <summary>
-		/// Peer of the Java class org/gdal/gnm/GraphAlgorithm. The bindings use it as a type only
-		/// (parameters, return values through GetObject), so it carries no members of its own.
+		/// Peer of the Java class org/gdal/gnm/GraphAlgorithm, an enumeration of the graph
+		/// algorithms: its values are its static fields.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("org/gdal/gnm/GraphAlgorithm", typeof (GraphAlgorithm));
 
@@ -39,5 +39,37 @@ namespace Org.Gdal.Gnm {
 		{
 		}
 
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.gdal.gnm']/class[@name='GraphAlgorithm']/field[@name='GATConnectedComponents']"
+		[Register ("GATConnectedComponents")]
+		public static global::Org.Gdal.Gnm.GraphAlgorithm? GATConnectedComponents {
+			get {
+				const string __id = "GATConnectedComponents.Lorg/gdal/gnm/GraphAlgorithm;";
+
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Org.Gdal.Gnm.GraphAlgorithm> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.gdal.gnm']/class[@name='GraphAlgorithm']/field[@name='GATDijkstraShortestPath']"
+		[Register ("GATDijkstraShortestPath")]
+		public static global::Org.Gdal.Gnm.GraphAlgorithm? GATDijkstraShortestPath {
+			get {
+				const string __id = "GATDijkstraShortestPath.Lorg/gdal/gnm/GraphAlgorithm;";
+
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Org.Gdal.Gnm.GraphAlgorithm> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.gdal.gnm']/class[@name='GraphAlgorithm']/field[@name='GATKShortestPath']"
+		[Register ("GATKShortestPath")]
+		public static global::Org.Gdal.Gnm.GraphAlgorithm? GATKShortestPath {
+			get {
+				const string __id = "GATKShortestPath.Lorg/gdal/gnm/GraphAlgorithm;";
+
+				var __v = _members.StaticFields.GetObjectValue (__id);
+				return global::Java.Lang.Object.GetObject<global::Org.Gdal.Gnm.GraphAlgorithm> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }
