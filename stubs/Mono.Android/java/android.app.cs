@@ -10,7 +10,7 @@ namespace android.os
 
 namespace android.content
 {
-	public abstract class Context
+	public abstract partial class Context
 	{
 	}
 }
