@@ -43,6 +43,14 @@ namespace org.gdal.gdal
 		public int SetGeoTransform (double[]? argin) => gdalJNI.Dataset_SetGeoTransform (swigCPtr, this, argin);
 		public int GetGCPCount () => gdalJNI.Dataset_GetGCPCount (swigCPtr, this);
 		public string? GetGCPProjection () => gdalJNI.Dataset_GetGCPProjection (swigCPtr, this);
+		public void GetGCPs (Vector nGCPs) => gdalJNI.Dataset_GetGCPs (swigCPtr, this, nGCPs);
+		public Vector GetGCPs ()
+		{
+			var r = new Vector ();
+			GetGCPs (r);
+			return r;
+		}
+		public int SetGCPs (GCP?[]? nGCPs, string? pszGCPProjection) => gdalJNI.Dataset_SetGCPs (swigCPtr, this, nGCPs, pszGCPProjection);
 		public int AddBand (int datatype = 1, Vector? options = null) => gdalJNI.Dataset_AddBand (swigCPtr, this, datatype, options);
 		public int CreateMaskBand (int nFlags) => gdalJNI.Dataset_CreateMaskBand (swigCPtr, this, nFlags);
 		public void FlushCache () => gdalJNI.Dataset_FlushCache (swigCPtr, this);

@@ -1,12 +1,13 @@
-// Stand-in for GDAL's Java library: org.gdal.gdal.SWIGTYPE_p_CPLErrorHandler, an opaque C pointer (a CPLErrorHandler).
+// Stand-in for GDAL's Java library: org.gdal.gdal.SWIGTYPE_p_CPLErrorHandler and
+// SWIGTYPE_p_void, SWIG's opaque pointer types (a C error handler function, a void*).
 namespace org.gdal.gdal
 {
 	public partial class SWIGTYPE_p_CPLErrorHandler
 	{
-		readonly long swigCPtr;
+		internal long swigCPtr;
+	}
 
-		public SWIGTYPE_p_CPLErrorHandler (long cPtr, bool futureUse) { swigCPtr = cPtr; }
-
-		public static long getCPtr (SWIGTYPE_p_CPLErrorHandler? obj) => obj?.swigCPtr ?? 0;
+	public partial class SWIGTYPE_p_void
+	{
 	}
 }

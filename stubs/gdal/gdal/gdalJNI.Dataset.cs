@@ -22,6 +22,8 @@ namespace org.gdal.gdal
 		[DllImport (Lib.Gdal)] static extern int GDALSetGeoTransform (IntPtr ds, double[] gt);
 		[DllImport (Lib.Gdal)] static extern int GDALGetGCPCount (IntPtr ds);
 		[DllImport (Lib.Gdal)] static extern IntPtr GDALGetGCPProjection (IntPtr ds);
+		[DllImport (Lib.Gdal)] static extern IntPtr GDALGetGCPs (IntPtr ds);
+		[DllImport (Lib.Gdal)] static extern int GDALSetGCPs (IntPtr ds, int n, IntPtr gcps, string? projection);
 		[DllImport (Lib.Gdal)] static extern int GDALAddBand (IntPtr ds, int type, IntPtr options);
 		[DllImport (Lib.Gdal)] static extern int GDALCreateDatasetMaskBand (IntPtr ds, int flags);
 		[DllImport (Lib.Gdal)] static extern void GDALFlushCache (IntPtr ds);
@@ -77,6 +79,19 @@ namespace org.gdal.gdal
 		public static int Dataset_GetGCPCount (long jarg1, Dataset jarg1_) => GDALGetGCPCount ((IntPtr) jarg1);
 
 		public static string? Dataset_GetGCPProjection (long jarg1, Dataset jarg1_) => Lib.Str (GDALGetGCPProjection ((IntPtr) jarg1));
+
+		/// <summary>Adds copies of the dataset's GCPs to the Vector.</summary>
+		public static void Dataset_GetGCPs (long jarg1, Dataset jarg1_, Vector jarg2) => jarg2.AddRange (GCP.Unpack (GDALGetGCPs ((IntPtr) jarg1), GDALGetGCPCount ((IntPtr) jarg1)));
+
+		public static int Dataset_SetGCPs (long jarg1, Dataset jarg1_, GCP?[]? jarg2, string? jarg3)
+		{
+			var gcps = GCP.Pack (jarg2 ?? new GCP? [0]);
+			try {
+				return Lib.Call (() => GDALSetGCPs ((IntPtr) jarg1, jarg2?.Length ?? 0, gcps, jarg3));
+			} finally {
+				Marshal.FreeHGlobal (gcps);
+			}
+		}
 
 		public static int Dataset_AddBand (long jarg1, Dataset jarg1_, int jarg2 = 1, Vector? jarg3 = null)
 		{
