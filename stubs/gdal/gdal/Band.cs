@@ -31,7 +31,7 @@ namespace org.gdal.gdal
 		public void GetBlockSize (int[] pnBlockXSize, int[] pnBlockYSize) => gdalJNI.Band_GetBlockSize (swigCPtr, this, pnBlockXSize, pnBlockYSize);
 		public int GetBlockXSize () => gdalJNI.Band_GetBlockXSize (swigCPtr, this);
 		public int GetBlockYSize () => gdalJNI.Band_GetBlockYSize (swigCPtr, this);
-		public Dataset? GetDataset () => gdalJNI.Band_GetDataset (swigCPtr, this) is var p && p != 0 ? new Dataset (p, false) : null;
+		public Dataset? GetDataset () => Dataset.Wrap (gdalJNI.Band_GetDataset (swigCPtr, this), false);
 		public int GetRasterColorInterpretation () => gdalJNI.Band_GetRasterColorInterpretation (swigCPtr, this);
 		public int GetColorInterpretation () => GetRasterColorInterpretation ();
 		public int SetRasterColorInterpretation (int val) => gdalJNI.Band_SetRasterColorInterpretation (swigCPtr, this, val);

@@ -12,8 +12,8 @@ namespace org.gdal.gdal
 
 		public static long getCPtr (Dataset? obj) => obj?.swigCPtr ?? 0;
 
-		/// <summary>A dataset that the caller owns (closed by delete), null for 0.</summary>
-		internal static Dataset? Wrap (long cPtr) => cPtr == 0 ? null : new Dataset (cPtr, true);
+		/// <summary>A dataset, by default one that the caller owns (closed by delete); null for 0.</summary>
+		internal static Dataset? Wrap (long cPtr, bool own = true) => cPtr == 0 ? null : new Dataset (cPtr, own);
 
 		/// <summary>Closes the dataset when this object owns it (flushing what was written).</summary>
 		public override void delete ()
