@@ -34,6 +34,7 @@ namespace Tests
 			return path;
 		}
 
+		// job 1: drivers, Open/OpenEx/OpenShared, size, bands, geotransform, projection, metadata
 		[Fact]
 		public void OpenAndInspect ()
 		{
@@ -51,6 +52,7 @@ namespace Tests
 			}
 		}
 
+		// job 2: create with a driver, pixels through arrays and direct ByteBuffers, copy, rename, delete
 		[Fact]
 		public void CreateReadWriteCopyRenameDelete ()
 		{
@@ -91,6 +93,9 @@ namespace Tests
 			Assert.InRange (sd [0], 8.2, 8.3);
 			band.ComputeRasterMinMax (minMax);
 			Assert.Equal (new [] { 0.0, 23 }, minMax);
+			var histogram = new int [1][];
+			Assert.Equal (0, band.GetDefaultHistogram (min, max, histogram));
+			Assert.Equal ((256, 1, -0.5), (histogram [0].Length, histogram [0] [23], min [0]));
 			var buckets = new int [3];
 			Assert.Equal (0, band.GetHistogram (-0.5, 29.5, buckets, false, false));
 			Assert.Equal (new [] { 4, 4, 4 }, buckets);
