@@ -185,8 +185,12 @@ namespace Tests
 			OgrJNI.Delete_Geometry (other);
 			OgrJNI.Delete_Geometry (g);
 
-			long ds = OgrJNI.Open__SWIG_1 (Path.Combine (TempDir (), "none.shp"));
-			Assert.Equal (0, ds);
+			var layer = OpenPoints ().GetLayerByIndex (0);
+			long l = Layer.GetCPtr (layer);
+			Assert.True (OgrJNI.Layer_TestCapability (l, layer, C.OLCRandomRead));
+			Assert.Equal (0, OgrJNI.Layer_SetAttributeFilter (l, layer, "v > 3"));
+			Assert.Equal (1, layer.FeatureCount);
+			Assert.Equal (0, OgrJNI.Open__SWIG_1 (Path.Combine (TempDir (), "none.shp")));
 		}
 
 		[Fact]
