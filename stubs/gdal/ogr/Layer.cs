@@ -7,8 +7,6 @@ namespace org.gdal.ogr
 {
 	public partial class Layer : org.gdal.gdal.MajorObject
 	{
-		object? owner;
-
 		public Layer (long cPtr, bool cMemoryOwn) : base (ogrJNI.Layer_SWIGUpcast (cPtr), cMemoryOwn) { }
 
 		public static long getCPtr (Layer? obj) => org.gdal.gdal.MajorObject.getCPtr (obj);
@@ -19,9 +17,6 @@ namespace org.gdal.ogr
 				obj.swigCMemOwn = false;
 			return getCPtr (obj);
 		}
-
-		/// <summary>Keeps the data source that owns this layer alive with it.</summary>
-		public void addReference (object? reference) => owner = reference;
 
 		/// <summary>A layer that owner holds; null for 0.</summary>
 		internal static Layer? Ref (long p, object owner)

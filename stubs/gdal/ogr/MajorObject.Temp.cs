@@ -3,8 +3,9 @@ namespace org.gdal.gdal
 {
 	public partial class MajorObject
 	{
-		long swigCPtr;
+		protected long swigCPtr;
 		protected bool swigCMemOwn;
+		object? reference;
 
 		public MajorObject (long cPtr, bool cMemoryOwn)
 		{
@@ -13,5 +14,7 @@ namespace org.gdal.gdal
 		}
 
 		public static long getCPtr (MajorObject? obj) => obj == null ? 0 : obj.swigCPtr;
+
+		public void addReference (object? reference) => this.reference = reference;
 	}
 }
