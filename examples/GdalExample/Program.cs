@@ -6,6 +6,7 @@ namespace GdalExample
 	{
 		static void Main ()
 		{
+			Configuration ();
 			Raster ();
 			Vector ();
 			Reprojection ();
