@@ -27,9 +27,10 @@ namespace Tests
 			return Ogr.Open (path, 0);
 		}
 
-		static Layer NewLayer (DataSource ds, string name)
+		static Layer NewLayer (DataSource ds, string name) => NewLayer (ds.CreateLayer (name));
+
+		static Layer NewLayer (Layer layer)
 		{
-			var layer = ds.CreateLayer (name);
 			Assert.Equal (0, layer.CreateField (new FieldDefn ("name", C.OFTString)));
 			Assert.Equal (0, layer.CreateField (new FieldDefn ("v", C.OFTReal)));
 			return layer;
@@ -191,6 +192,28 @@ namespace Tests
 			Assert.Equal (0, OgrJNI.Layer_SetAttributeFilter (l, layer, "v > 3"));
 			Assert.Equal (1, layer.FeatureCount);
 			Assert.Equal (0, OgrJNI.Open__SWIG_1 (Path.Combine (TempDir (), "none.shp")));
+		}
+
+		[Fact]
+		public void DatasetLayers ()
+		{
+			var ds = Org.Gdal.Gdal.Gdal.GetDriverByName ("Memory")!.Create ("mem", 0, 0, 0, 0);
+			var layer = NewLayer (ds.CreateLayer ("a"));
+			Add (layer, "x", 1, "POINT (0 0)");
+			Assert.Equal ("a", ds.GetLayerByIndex (0).Name);
+			ds.CopyLayer (ds.GetLayer ("a"), "b");
+			Assert.Equal (2, ds.LayerCount);
+			var sql = ds.ExecuteSQL ("SELECT v * 10 AS w FROM b");
+			Assert.Equal (10, Value (sql.NextFeature, "w"));
+			ds.ReleaseResultSet (sql);
+			int features = 0;
+			for (var f = ds.NextFeature; f != null; f = ds.NextFeature)
+				features++;
+			Assert.Equal (2, features);
+			var styles = new StyleTable ();
+			styles.AddStyle ("blue", "BRUSH(fc:#0000FF)");
+			ds.StyleTable = styles;
+			Assert.Equal ("BRUSH(fc:#0000FF)", ds.StyleTable.Find ("blue"));
 		}
 
 		[Fact]
