@@ -9,41 +9,39 @@ namespace org.gdal.ogr
 	{
 		public DataSource (long cPtr, bool cMemoryOwn) : base (ogrJNI.DataSource_SWIGUpcast (cPtr), cMemoryOwn) { }
 
-		public static long getCPtr (DataSource? obj) => org.gdal.gdal.MajorObject.getCPtr (obj);
+		public static long getCPtr (DataSource? obj) => obj?.swigCPtr ?? 0;
 
 		internal static DataSource? Wrap (long p, bool own) => p == 0 ? null : new DataSource (p, own);
 
-		long C => getCPtr (this);
+		public string? GetName () => ogrJNI.DataSource_GetName (swigCPtr, this);
+		public int GetRefCount () => ogrJNI.DataSource_GetRefCount (swigCPtr, this);
+		public int GetSummaryRefCount () => ogrJNI.DataSource_GetSummaryRefCount (swigCPtr, this);
+		public Driver? GetDriver () => Driver.Ref (ogrJNI.DataSource_GetDriver (swigCPtr, this));
+		public int SyncToDisk () => ogrJNI.DataSource_SyncToDisk (swigCPtr, this);
+		public void FlushCache () => ogrJNI.DataSource_FlushCache (swigCPtr, this);
+		public bool TestCapability (string? cap) => ogrJNI.DataSource_TestCapability (swigCPtr, this, cap);
 
-		public string? GetName () => ogrJNI.DataSource_GetName (C, this);
-		public int GetRefCount () => ogrJNI.DataSource_GetRefCount (C, this);
-		public int GetSummaryRefCount () => ogrJNI.DataSource_GetSummaryRefCount (C, this);
-		public Driver? GetDriver () => Driver.Ref (ogrJNI.DataSource_GetDriver (C, this));
-		public int SyncToDisk () => ogrJNI.DataSource_SyncToDisk (C, this);
-		public void FlushCache () => ogrJNI.DataSource_FlushCache (C, this);
-		public bool TestCapability (string? cap) => ogrJNI.DataSource_TestCapability (C, this, cap);
-
-		public int GetLayerCount () => ogrJNI.DataSource_GetLayerCount (C, this);
-		public Layer? GetLayerByIndex (int index = 0) => Layer.Ref (ogrJNI.DataSource_GetLayerByIndex (C, this, index), this);
-		public Layer? GetLayerByName (string? layer_name) => Layer.Ref (ogrJNI.DataSource_GetLayerByName (C, this, layer_name), this);
+		public int GetLayerCount () => ogrJNI.DataSource_GetLayerCount (swigCPtr, this);
+		public Layer? GetLayerByIndex (int index = 0) => Layer.Ref (ogrJNI.DataSource_GetLayerByIndex (swigCPtr, this, index), this);
+		public Layer? GetLayerByName (string? layer_name) => Layer.Ref (ogrJNI.DataSource_GetLayerByName (swigCPtr, this, layer_name), this);
 		public Layer? GetLayer (int index) => GetLayerByIndex (index);
 		public Layer? GetLayer (string? layer_name) => GetLayerByName (layer_name);
-		public int DeleteLayer (int index) => ogrJNI.DataSource_DeleteLayer (C, this, index);
+		public int DeleteLayer (int index) => ogrJNI.DataSource_DeleteLayer (swigCPtr, this, index);
 
 		/// <summary>A layer of unknown geometry type without a spatial reference (the forms with one come with org.gdal.osr).</summary>
-		public Layer? CreateLayer (string? name) => Layer.Ref (ogrJNI.CreateLayer (C, name), this);
+		public Layer? CreateLayer (string? name) => Layer.Ref (ogrJNI.CreateLayer (swigCPtr, name), this);
 
 		public Layer? CopyLayer (Layer? src_layer, string? new_name, Vector? options = null)
-			=> Layer.Ref (ogrJNI.DataSource_CopyLayer (C, this, Layer.getCPtr (src_layer), src_layer, new_name, options), this);
+			=> Layer.Ref (ogrJNI.DataSource_CopyLayer (swigCPtr, this, Layer.getCPtr (src_layer), src_layer, new_name, options), this);
 
 		public Layer? ExecuteSQL (string? statement, Geometry? spatialFilter = null, string? dialect = "")
-			=> Layer.Ref (ogrJNI.DataSource_ExecuteSQL (C, this, statement, Geometry.getCPtr (spatialFilter), spatialFilter, dialect), this);
+			=> Layer.Ref (ogrJNI.DataSource_ExecuteSQL (swigCPtr, this, statement, Geometry.getCPtr (spatialFilter), spatialFilter, dialect), this);
 
-		public void ReleaseResultSet (Layer? layer) => ogrJNI.DataSource_ReleaseResultSet (C, this, Layer.getCPtr (layer), layer);
-		public StyleTable? GetStyleTable () => StyleTable.Ref (ogrJNI.DataSource_GetStyleTable (C, this), this);
-		public void SetStyleTable (StyleTable? table) => ogrJNI.DataSource_SetStyleTable (C, this, StyleTable.getCPtr (table), table);
-		public int StartTransaction (int force = 0) => ogrJNI.DataSource_StartTransaction (C, this, force);
-		public int CommitTransaction () => ogrJNI.DataSource_CommitTransaction (C, this);
-		public int RollbackTransaction () => ogrJNI.DataSource_RollbackTransaction (C, this);
+		public void ReleaseResultSet (Layer? layer) => ogrJNI.DataSource_ReleaseResultSet (swigCPtr, this, Layer.getCPtr (layer), layer);
+		public StyleTable? GetStyleTable () => StyleTable.Ref (ogrJNI.DataSource_GetStyleTable (swigCPtr, this), this);
+		public void SetStyleTable (StyleTable? table) => ogrJNI.DataSource_SetStyleTable (swigCPtr, this, StyleTable.getCPtr (table), table);
+		public int StartTransaction (int force = 0) => ogrJNI.DataSource_StartTransaction (swigCPtr, this, force);
+		public int CommitTransaction () => ogrJNI.DataSource_CommitTransaction (swigCPtr, this);
+		public int RollbackTransaction () => ogrJNI.DataSource_RollbackTransaction (swigCPtr, this);
 	}
 }

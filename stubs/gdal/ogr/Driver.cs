@@ -8,7 +8,7 @@ namespace org.gdal.ogr
 	{
 		public Driver (long cPtr, bool cMemoryOwn) : base (ogrJNI.Driver_SWIGUpcast (cPtr), cMemoryOwn) { }
 
-		public static long getCPtr (Driver? obj) => org.gdal.gdal.MajorObject.getCPtr (obj);
+		public static long getCPtr (Driver? obj) => obj?.swigCPtr ?? 0;
 
 		public static long getCPtrAndDisown (Driver? obj)
 		{
@@ -19,16 +19,14 @@ namespace org.gdal.ogr
 
 		internal static Driver? Ref (long p) => p == 0 ? null : new Driver (p, false);
 
-		long C => getCPtr (this);
-
-		public string? GetName () => ogrJNI.Driver_GetName (C, this);
-		public bool TestCapability (string? cap) => ogrJNI.Driver_TestCapability (C, this, cap);
-		public DataSource? Open (string? utf8_path, int update = 0) => DataSource.Wrap (ogrJNI.Driver_Open (C, this, utf8_path, update), true);
-		public DataSource? CreateDataSource (string? utf8_path, Vector? options = null) => DataSource.Wrap (ogrJNI.Driver_CreateDataSource (C, this, utf8_path, options), true);
+		public string? GetName () => ogrJNI.Driver_GetName (swigCPtr, this);
+		public bool TestCapability (string? cap) => ogrJNI.Driver_TestCapability (swigCPtr, this, cap);
+		public DataSource? Open (string? utf8_path, int update = 0) => DataSource.Wrap (ogrJNI.Driver_Open (swigCPtr, this, utf8_path, update), true);
+		public DataSource? CreateDataSource (string? utf8_path, Vector? options = null) => DataSource.Wrap (ogrJNI.Driver_CreateDataSource (swigCPtr, this, utf8_path, options), true);
 		public DataSource? CopyDataSource (DataSource? copy_ds, string? utf8_path, Vector? options = null)
-			=> DataSource.Wrap (ogrJNI.Driver_CopyDataSource (C, this, DataSource.getCPtr (copy_ds), copy_ds, utf8_path, options), true);
-		public int DeleteDataSource (string? utf8_path) => ogrJNI.Driver_DeleteDataSource (C, this, utf8_path);
-		public void Register () => ogrJNI.Driver_Register (C, this);
-		public void Deregister () => ogrJNI.Driver_Deregister (C, this);
+			=> DataSource.Wrap (ogrJNI.Driver_CopyDataSource (swigCPtr, this, DataSource.getCPtr (copy_ds), copy_ds, utf8_path, options), true);
+		public int DeleteDataSource (string? utf8_path) => ogrJNI.Driver_DeleteDataSource (swigCPtr, this, utf8_path);
+		public void Register () => ogrJNI.Driver_Register (swigCPtr, this);
+		public void Deregister () => ogrJNI.Driver_Deregister (swigCPtr, this);
 	}
 }
