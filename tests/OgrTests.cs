@@ -27,7 +27,7 @@ namespace Tests
 			return Ogr.Open (path, 0);
 		}
 
-		static Layer NewLayer (DataSource ds, string name) => NewLayer (ds.CreateLayer (name));
+		internal static Layer NewLayer (DataSource ds, string name) => NewLayer (ds.CreateLayer (name));
 
 		static Layer NewLayer (Layer layer)
 		{
@@ -58,7 +58,7 @@ namespace Tests
 			return sum;
 		}
 
-		static DataSource Memory () => Ogr.GetDriverByName ("Memory")!.CreateDataSource ("mem");
+		internal static DataSource Memory () => Ogr.GetDriverByName ("Memory")!.CreateDataSource ("mem");
 
 		[Fact]
 		public void ReadVectorData ()
@@ -253,21 +253,6 @@ namespace Tests
 			Assert.Equal (1, SumOfV (layer));
 		}
 
-		[Fact]
-		public void FailuresGiveNullOrThrowWithExceptions ()
-		{
-			Assert.Null (Ogr.CreateGeometryFromWkt ("POLYGON ((0 0,1"));
-			var layer = NewLayer (Memory (), "m");
-			Assert.NotEqual (0, layer.DeleteFeature (7));
-			Ogr.UseExceptions ();
-			try {
-				Assert.ThrowsAny<Java.Lang.Throwable> (() => Ogr.CreateGeometryFromWkt ("POLYGON ((0 0,1"));
-				Assert.ThrowsAny<Java.Lang.Throwable> (() => layer.DeleteFeature (7));
-			} finally {
-				Ogr.DontUseExceptions ();
-			}
-		}
-
 		class Stopper : ProgressCallback
 		{
 			public int Calls;
@@ -283,6 +268,26 @@ namespace Tests
 			var stopper = new Stopper ();
 			Assert.NotEqual (0, a.Intersection (a, ds.CreateLayer ("r"), null, stopper));
 			Assert.True (stopper.Calls > 0);
+		}
+	}
+
+	// Switches ogr.UseExceptions, which is process-wide: runs alone with the other such tests.
+	[Collection ("GdalExceptions")]
+	public class OgrExceptionTests
+	{
+		[Fact]
+		public void FailuresGiveNullOrThrowWithExceptions ()
+		{
+			Assert.Null (Ogr.CreateGeometryFromWkt ("POLYGON ((0 0,1"));
+			var layer = OgrTests.NewLayer (OgrTests.Memory (), "m");
+			Assert.NotEqual (0, layer.DeleteFeature (7));
+			Ogr.UseExceptions ();
+			try {
+				Assert.ThrowsAny<Java.Lang.Throwable> (() => Ogr.CreateGeometryFromWkt ("POLYGON ((0 0,1"));
+				Assert.ThrowsAny<Java.Lang.Throwable> (() => layer.DeleteFeature (7));
+			} finally {
+				Ogr.DontUseExceptions ();
+			}
 		}
 	}
 }
