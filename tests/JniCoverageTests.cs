@@ -29,7 +29,10 @@ namespace Tests
 		static bool Resolves (string cls, string kind, string name, string sig)
 		{
 			var type = Jvm.Vm.FindClass (cls);
-			return type != null && (kind.EndsWith ("field") ? Jvm.Vm.FindField (type, name, sig) != null : Jvm.Vm.FindMethod (type, name == ".ctor" ? "<init>" : name, sig) != null);
+			if (type == null || kind.EndsWith ("field"))
+				return type != null && Jvm.Vm.FindField (type, name, sig) != null;
+			var m = Jvm.Vm.FindMethod (type, name == ".ctor" ? "<init>" : name, sig);
+			return m != null && (kind == "static") == m.IsStatic || m is System.Reflection.ConstructorInfo;
 		}
 	}
 }

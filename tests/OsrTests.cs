@@ -1,4 +1,5 @@
 using System;
+using Org.Gdal.Ogr;
 using Org.Gdal.Osr;
 using Xunit;
 
@@ -78,21 +79,41 @@ namespace Tests
 			Assert.Equal (0, wgs84.IsSame (Epsg (3857)));
 			Assert.Equal (1, wgs84.IsSameGeogCS (Epsg (3857).CloneGeogCS ()));
 			Assert.NotEqual (0, new SpatialReference ().ImportFromEPSG (999999));
-			OsrJNI.UseExceptions ();
-			try {
-				var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => new SpatialReference ().ImportFromEPSG (999999));
-				Assert.Contains ("not found", e.Message);
-			} finally {
-				OsrJNI.DontUseExceptions ();
-			}
+		}
+
+		static SpatialReference LonLat ()
+		{
+			var s = new SpatialReference ();
+			Assert.Equal (0, s.ImportFromProj4 ("+proj=longlat +datum=WGS84"));
+			return s;
+		}
+
+		// job 15: geometries carried into another system, by target SRS and by transformation
+		[Fact]
+		public void TransformGeometries ()
+		{
+			var utm = Epsg (32631);
+			var line = Ogr.CreateGeometryFromWkt ("LINESTRING (3 0, 3 45)", LonLat ());
+			Assert.Equal (1, line.SpatialReference!.IsSame (LonLat ()));
+			Assert.Equal (0, line.TransformTo (utm));
+			Assert.Equal (500000, line.GetX (1), 3);
+			Assert.Equal (1, line.SpatialReference!.IsSame (utm));
+
+			var wgs84 = LonLat ();
+			long ct = OsrJNI.New_CoordinateTransformation (SpatialReference.GetCPtr (utm), utm, SpatialReference.GetCPtr (wgs84), wgs84);
+			Assert.Equal (0, OgrJNI.Geometry_Transform (Geometry.GetCPtr (line), line, ct, null!));
+			Assert.Equal (45, line.GetY (1), 9);
+			OsrJNI.Delete_CoordinateTransformation (ct);
+
+			var layer = Ogr.GetDriverByName ("Memory")!.CreateDataSource ("srs").CreateLayer ("l", utm, OgrConstants.WkbPoint);
+			Assert.Equal (1, layer.SpatialRef.IsSame (utm));
 		}
 
 		// job 15 (points): a transformation between two systems through the SWIG layer
 		[Fact]
 		public void TransformPoints ()
 		{
-			var wgs84 = new SpatialReference ();
-			wgs84.ImportFromProj4 ("+proj=longlat +datum=WGS84");
+			var wgs84 = LonLat ();
 			var utm = Epsg (32631);
 			long ct = OsrJNI.New_CoordinateTransformation (SpatialReference.GetCPtr (wgs84), wgs84, SpatialReference.GetCPtr (utm), utm);
 			Assert.NotEqual (0, ct);
@@ -105,6 +126,23 @@ namespace Tests
 			Assert.Equal (500000, pts [0] [0], 3);
 			Assert.True (pts [1] [1] > 5000000);
 			OsrJNI.Delete_CoordinateTransformation (ct);
+		}
+	}
+
+	[Collection ("GdalExceptions")]
+	public class OsrExceptionTests
+	{
+		// rule: with the module's exceptions on, a failed import throws libgdal's message
+		[Fact]
+		public void UnknownCodeThrows ()
+		{
+			OsrJNI.UseExceptions ();
+			try {
+				var e = Assert.ThrowsAny<Java.Lang.Throwable> (() => new SpatialReference ().ImportFromEPSG (999999));
+				Assert.Contains ("not found", e.Message);
+			} finally {
+				OsrJNI.DontUseExceptions ();
+			}
 		}
 	}
 }

@@ -33,6 +33,9 @@ namespace org.gdal.osr
 		/// <summary>A SpatialReference that owns the new libgdal object p; null for 0.</summary>
 		internal static SpatialReference? Own (long p) => p == 0 ? null : new SpatialReference (p, true);
 
+		/// <summary>A new reference to an SRS that another object (a geometry, layer, field) holds; null for 0.</summary>
+		internal static SpatialReference? Ref (long p) => Own (osrJNI.Reference (p));
+
 		public string? __str__ () => osrJNI.SpatialReference___str__ (swigCPtr, this);
 		public SpatialReference? Clone () => Own (osrJNI.SpatialReference_Clone (swigCPtr, this));
 		public SpatialReference? CloneGeogCS () => Own (osrJNI.SpatialReference_CloneGeogCS (swigCPtr, this));

@@ -4,6 +4,7 @@
 using System;
 using System.Runtime.InteropServices;
 using java.util;
+using static org.gdal.Lib;
 
 namespace org.gdal.osr
 {
@@ -11,6 +12,7 @@ namespace org.gdal.osr
 	{
 		[DllImport (Lib.Gdal)] static extern long OSRNewSpatialReference (string? wkt);
 		[DllImport (Lib.Gdal)] static extern void OSRRelease (long h);
+		[DllImport (Lib.Gdal)] static extern int OSRReference (long h);
 		[DllImport (Lib.Gdal)] static extern long OSRClone (long h);
 		[DllImport (Lib.Gdal)] static extern long OSRCloneGeogCS (long h);
 		[DllImport (Lib.Gdal)] static extern long OSRConvertToOtherProjection (long h, string method, IntPtr options);
@@ -138,18 +140,19 @@ namespace org.gdal.osr
 		/// <summary>An SRS from WKT (empty when wkt is empty); 0 when libgdal rejects the WKT.</summary>
 		public static long new_SpatialReference (string? wkt = "") => Lib.Call (() => OSRNewSpatialReference (wkt));
 		public static void delete_SpatialReference (long h) => OSRRelease (h);
+
+		/// <summary>Takes a reference to an SRS (libgdal counts them; delete_SpatialReference releases one).</summary>
+		internal static long Reference (long h)
+		{
+			if (h != 0)
+				OSRReference (h);
+			return h;
+		}
 		public static long SpatialReference_Clone (long h, SpatialReference? h_) => Lib.Call (() => OSRClone (h));
 		public static long SpatialReference_CloneGeogCS (long h, SpatialReference? h_) => Lib.Call (() => OSRCloneGeogCS (h));
 
 		public static long SpatialReference_ConvertToOtherProjection (long h, SpatialReference? h_, string method, Vector? options = null)
-		{
-			IntPtr o = Lib.Csl (options);
-			try {
-				return Lib.Call (() => OSRConvertToOtherProjection (h, method, o));
-			} finally {
-				Lib.CSLDestroy (o);
-			}
-		}
+			=> WithCsl (options, o => Call (() => OSRConvertToOtherProjection (h, method, o)));
 
 		public static string? SpatialReference___str__ (long h, SpatialReference? h_)
 		{
@@ -224,18 +227,8 @@ namespace org.gdal.osr
 		public static int SpatialReference_ImportFromERM (long h, SpatialReference? h_, string proj, string datum, string units) => Err (() => OSRImportFromERM (h, proj, datum, units));
 		public static int SpatialReference_ImportFromUrl (long h, SpatialReference? h_, string url) => Err (() => OSRImportFromUrl (h, url));
 		public static int SpatialReference_SetFromUserInput (long h, SpatialReference? h_, string input) => Err (() => OSRSetFromUserInput (h, input));
-		public static int SpatialReference_ImportFromESRI (long h, SpatialReference? h_, Vector lines) => WithCsl (lines, l => OSRImportFromESRI (h, l));
-		public static int SpatialReference_ImportFromOzi (long h, SpatialReference? h_, Vector lines) => WithCsl (lines, l => OSRImportFromOzi (h, l));
-
-		static int WithCsl (Vector? v, Func<IntPtr, int> call)
-		{
-			IntPtr l = Lib.Csl (v);
-			try {
-				return Err (() => call (l));
-			} finally {
-				Lib.CSLDestroy (l);
-			}
-		}
+		public static int SpatialReference_ImportFromESRI (long h, SpatialReference? h_, Vector lines) => WithCsl (lines, l => Err (() => OSRImportFromESRI (h, l)));
+		public static int SpatialReference_ImportFromOzi (long h, SpatialReference? h_, Vector lines) => WithCsl (lines, l => Err (() => OSRImportFromOzi (h, l)));
 
 		/// <summary>The parameters array libgdal reads has n values: a shorter one is padded with zeros.</summary>
 		static double[]? Params (double[]? a, int n)

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using java.util;
+using static org.gdal.Lib;
 
 namespace org.gdal.osr
 {
@@ -26,17 +27,6 @@ namespace org.gdal.osr
 		public static void DontUseExceptions () => Lib.Exceptions = false;
 
 		public static bool isAvailable () => NativeLibrary.TryLoad (Lib.Gdal, typeof (osrJNI).Assembly, null, out _);
-
-		/// <summary>Runs an OGRErr call: with exceptions on, a non-zero code throws with libgdal's message.</summary>
-		static int Err (Func<int> call)
-		{
-			int err = Lib.Call (call);
-			if (err != 0 && Lib.Exceptions) {
-				var msg = Lib.Str (Lib.CPLGetLastErrorMsg ());
-				throw new java.lang.RuntimeException (string.IsNullOrEmpty (msg) ? "OGR Error " + err : msg);
-			}
-			return err;
-		}
 
 		/// <summary>A fresh SRS for a module function: filled by fill, its WKT written to argout[0].</summary>
 		static int TempWkt (Func<long, int> fill, string?[]? argout)
