@@ -84,6 +84,8 @@ namespace org.gdal
 			["OF_UPDATE"] = 1, ["OF_VECTOR"] = 4, ["OF_VERBOSE_ERROR"] = 64,
 			// GNMDirection (gnmgraph.h), for org.gdal.gnm.gnm
 			["GNM_EDGE_DIR_BOTH"] = 0, ["GNM_EDGE_DIR_SRCTOTGT"] = 1, ["GNM_EDGE_DIR_TGTTOSRC"] = 2,
+			// GNMGraphAlgorithmType (gnm.h), for org.gdal.gnm.GraphAlgorithm
+			["GATDijkstraShortestPath"] = 1, ["GATKShortestPath"] = 2, ["GATConnectedComponents"] = 3,
 		};
 	}
 }
