@@ -1,28 +1,27 @@
 // Stand-in for GDAL's Java library: org.gdal.gnm.Network, a geographic network: a GNMNetwork,
-// which is a GDAL dataset of layers, so its layer and transaction members hand on to the
-// dataset functions of ogrJNI, its own ones to libgdal's GNM C API (gnm_api.h).
+// which is a GDAL dataset of layers, so its dataset members hand on to the dataset functions of
+// gdalJNI and ogrJNI, its own ones to libgdal's GNM C API (gnm_api.h).
 using System;
 using System.Runtime.InteropServices;
 using java.util;
+using org.gdal.gdal;
 using org.gdal.ogr;
 using org.gdal.osr;
 using static org.gdal.Lib;
 
 namespace org.gdal.gnm
 {
-	public partial class Network : org.gdal.gdal.MajorObject
+	public partial class Network : MajorObject
 	{
 		[DllImport (Gdal)] static extern IntPtr GNMGetName (IntPtr net);
 		[DllImport (Gdal)] static extern int GNMGetVersion (IntPtr net);
 		[DllImport (Gdal)] static extern int GNMDisconnectAll (IntPtr net);
 		[DllImport (Gdal)] static extern IntPtr GNMGetFeatureByGlobalFID (IntPtr net, long gfid);
 		[DllImport (Gdal)] static extern IntPtr GNMGetPath (IntPtr net, long start, long end, int algorithm, IntPtr options);
-		[DllImport (Gdal)] static extern IntPtr GDALGetFileList (IntPtr ds);
-		[DllImport (Gdal)] static extern IntPtr GDALGetProjectionRef (IntPtr ds);
 
 		public Network (long cPtr, bool cMemoryOwn) : base (cPtr, cMemoryOwn) { }
 
-		public static long getCPtr (Network? obj) => org.gdal.gdal.MajorObject.getCPtr (obj);
+		public static long getCPtr (Network? obj) => MajorObject.getCPtr (obj);
 
 		long C => getCPtr (this);
 
@@ -35,9 +34,9 @@ namespace org.gdal.gnm
 		public Layer? GetPath (long nStartFID, long nEndFID, GraphAlgorithm eAlgorithm, Vector? options = null)
 			=> Layer.Ref (WithCsl (options, o => Ptr (() => GNMGetPath (P (C), nStartFID, nEndFID, eAlgorithm.Value, o))), this);
 
-		public Vector? GetFileList () => ToVector (GDALGetFileList (P (C)), true);
-		public string? GetProjectionRef () => Str (GDALGetProjectionRef (P (C)));
-		public string? GetProjection () => GetProjectionRef ();
+		public Vector GetFileList () => gdalJNI.Dataset_GetFileList (C, null!);
+		public string? GetProjectionRef () => gdalJNI.Dataset_GetProjectionRef (C, null!);
+		public string? GetProjection () => gdalJNI.Dataset_GetProjection (C, null!);
 
 		public int GetLayerCount () => ogrJNI.DataSource_GetLayerCount (C, null);
 		public Layer? GetLayerByIndex (int index) => Layer.Ref (ogrJNI.DataSource_GetLayerByIndex (C, null, index), this);
