@@ -14,14 +14,6 @@ namespace Tests
 			return s;
 		}
 
-		static Java.Util.Vector Lines (params string [] lines)
-		{
-			var v = new Java.Util.Vector ();
-			foreach (var l in lines)
-				v.Add (l);
-			return v;
-		}
-
 		// job 14: import/export, queries, setters, validate, ESRI morphing
 		[Fact]
 		public void SpatialReferences ()
@@ -58,7 +50,9 @@ namespace Tests
 			Assert.Equal (0, esri.MorphToESRI ());
 			Assert.Contains ("WGS_1984_UTM_Zone_31N", esri.ExportToWkt ());
 			var back = new SpatialReference ();
-			Assert.Equal (0, back.ImportFromESRI (Lines (esri.ExportToWkt ())));
+			var prj = new Java.Util.Vector ();
+			prj.Add (esri.ExportToWkt ());
+			Assert.Equal (0, back.ImportFromESRI (prj));
 			Assert.Equal (1, back.IsSameGeogCS (utm));
 
 			var pci = new string [1];
@@ -71,7 +65,7 @@ namespace Tests
 			Assert.Equal ("Transverse Mercator", method [0]);
 		}
 
-		// rules: IsSame tells systems apart; an unknown EPSG code fails with libgdal's error
+		// rules: IsSame tells systems apart; an unknown EPSG code fails (an OGRErr, exceptions off)
 		[Fact]
 		public void SamenessAndUnknownCodes ()
 		{
