@@ -21,10 +21,13 @@ namespace Tests
 				dir = dir.Parent;
 			var tsv = Path.Combine (dir!.Parent!.FullName, "shared", "java-members.tsv");
 			var missing = File.ReadLines (tsv).Skip (1).Select (l => l.Split ('\t'))
-				.Where (r => !algorithms.IsMatch (string.Join ("\t", r)) && !Resolves (r [0], r [1], r [2], r [3]))
+				.Where (r => !algorithms.IsMatch (string.Join ("\t", r)) && !Resolves (Owner (r), r [1], r [2], r [3]))
 				.Select (r => $"{r [0]} {r [2]}{r [3]}").ToList ();
 			Assert.True (missing.Count == 0, $"{missing.Count} unresolved:\n" + string.Join ("\n", missing));
 		}
+
+		// The checklist files the calls of Gdal/Driver.cs (org/gdal/gdal/Driver) under org/gdal/ogr/Driver.
+		static string Owner (string [] r) => r [0] == "org/gdal/ogr/Driver" && !r [4].Contains ("Ogr/") ? "org/gdal/gdal/Driver" : r [0];
 
 		static bool Resolves (string cls, string kind, string name, string sig)
 		{
