@@ -1,6 +1,6 @@
 // Stand-in for GDAL's Java library: the members of org.gdal.gdal.Dataset that take or return
 // vector layers, features or style tables. Each hands on to the gdalJNI function that does the
-// work; the CreateLayer forms with a spatial reference come with org.gdal.osr.
+// work; CreateLayer, which takes a spatial reference, is in Dataset.Srs.cs.
 using java.util;
 using org.gdal.ogr;
 
@@ -12,7 +12,6 @@ namespace org.gdal.gdal
 		public Layer? GetLayerByName (string? layer_name) => Layer.Ref (gdalJNI.Dataset_GetLayerByName (swigCPtr, this, layer_name), this);
 		public Layer? GetLayer (int index) => GetLayerByIndex (index);
 		public Layer? GetLayer (string? layer_name) => GetLayerByName (layer_name);
-		public Layer? CreateLayer (string? name) => Layer.Ref (ogrJNI.CreateLayer (swigCPtr, name), this);
 		public Layer? CopyLayer (Layer? src_layer, string? new_name, Vector? options = null)
 			=> Layer.Ref (gdalJNI.Dataset_CopyLayer (swigCPtr, this, Layer.getCPtr (src_layer), src_layer, new_name, options), this);
 		public Layer? ExecuteSQL (string? statement, Geometry? spatialFilter = null, string? dialect = "")

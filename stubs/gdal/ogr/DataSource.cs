@@ -11,6 +11,8 @@ namespace org.gdal.ogr
 
 		public static long getCPtr (DataSource? obj) => obj?.swigCPtr ?? 0;
 
+		long C => swigCPtr;
+
 		internal static DataSource? Wrap (long p, bool own) => p == 0 ? null : new DataSource (p, own);
 
 		public string? GetName () => ogrJNI.DataSource_GetName (swigCPtr, this);

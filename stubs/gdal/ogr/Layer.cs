@@ -18,6 +18,8 @@ namespace org.gdal.ogr
 			return getCPtr (obj);
 		}
 
+		long C => swigCPtr;
+
 		/// <summary>A layer that owner holds; null for 0.</summary>
 		internal static Layer? Ref (long p, object owner)
 		{
