@@ -99,6 +99,34 @@ namespace Tests
 			Assert.Equal (new [] { 100, 1, 0, 50, 0, -2.0 }, fit.Select (v => Math.Round (v, 9)));
 		}
 
+		// job 5: a Transformer from a dataset's pixel/line space to its georeferenced space
+		[Fact]
+		public void TransformerBetweenPixelsAndGeoreferencedSpace ()
+		{
+			var ds = Gdal.GetDriverByName ("MEM")!.Create ("", 2, 1, 3, C.GDTFloat64)!;
+			ds.SetGeoTransform (new double [] { 100, 2, 0, 50, 0, -2 });
+			var t = new Transformer (ds, null, null);
+			double[] point = { 10, 5 }, back = new double [3];
+			Assert.Equal (1, t.TransformPoint (0, point));
+			Assert.Equal (new [] { 120.0, 40.0 }, point);
+			Assert.Equal (1, t.TransformPoint (back, 1, 120, 40));
+			Assert.Equal (new [] { 10.0, 5.0, 0 }, back);
+			double[][] points = { new double [] { 0, 0 }, new double [] { 1, 1, 7 } };
+			var ok = new int [2];
+			Assert.Equal (1, t.TransformPoints (0, points, ok));
+			Assert.Equal (new [] { 100.0, 50, 102, 48, 7 }, points.SelectMany (p => p));
+			Assert.Equal (new [] { 1, 1 }, ok);
+
+			ds.GetRasterBand (1)!.WriteRaster (0, 0, 2, 1, new double [] { 10, 0 });
+			ds.GetRasterBand (2)!.WriteRaster (0, 0, 2, 1, new double [] { 5, 0 });
+			Assert.Equal (C.CENone, t.TransformGeolocations (ds.GetRasterBand (1), ds.GetRasterBand (2), ds.GetRasterBand (3)));
+			var xs = new double [2];
+			ds.GetRasterBand (1)!.ReadRaster (0, 0, 2, 1, xs);
+			Assert.Equal (new [] { 120.0, 100 }, xs);
+			t.Delete ();
+			ds.Delete ();
+		}
+
 		[Fact]
 		public void NonInvertibleGeoTransformGivesNull ()
 		{
