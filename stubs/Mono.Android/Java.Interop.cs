@@ -187,6 +187,16 @@ namespace Java.Interop
 				registered.Add ((packages, lookups));
 		}
 
+		internal static Type? FindRegistered (string javaType)
+		{
+			lock (registered)
+				foreach (var (packages, lookups) in registered)
+					for (int i = 0; i < packages.Length; i++)
+						if (javaType.StartsWith (packages [i] + "/") && lookups [i] (javaType) is Type t)
+							return t;
+			return null;
+		}
+
 		/// <summary>Finds javaType in mappings, a sorted list of "java/name:Managed.Type, Assembly" entries.</summary>
 		public static string? LookupTypeMapping (string[] mappings, string javaType)
 		{

@@ -130,6 +130,8 @@ namespace Java.Lang
 				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
 					if (!scanned.Add (a) || a.IsDynamic)
 						continue;
+					// As Android's runtime does, a binding assembly's generated type registrations are run.
+					a.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, null);
 					Type [] types;
 					try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray ()!; }
 					foreach (var t in types) {
@@ -141,7 +143,7 @@ namespace Java.Lang
 					}
 				}
 				for (var j = javaClass; j != null; j = j.BaseType) {
-					if (bound.TryGetValue (Jvm.Vm.ClassName (j), out var b)) {
+					if ((TypeManager.FindRegistered (Jvm.Vm.ClassName (j)) is Type b) || bound.TryGetValue (Jvm.Vm.ClassName (j), out b)) {
 						if (type.IsAssignableFrom (b))
 							type = b;
 						break;
