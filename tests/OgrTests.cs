@@ -27,9 +27,10 @@ namespace Tests
 			return Ogr.Open (path, 0);
 		}
 
-		static Layer NewLayer (DataSource ds, string name)
+		internal static Layer NewLayer (DataSource ds, string name) => NewLayer (ds.CreateLayer (name));
+
+		static Layer NewLayer (Layer layer)
 		{
-			var layer = ds.CreateLayer (name);
 			Assert.Equal (0, layer.CreateField (new FieldDefn ("name", C.OFTString)));
 			Assert.Equal (0, layer.CreateField (new FieldDefn ("v", C.OFTReal)));
 			return layer;
@@ -57,7 +58,7 @@ namespace Tests
 			return sum;
 		}
 
-		static DataSource Memory () => Ogr.GetDriverByName ("Memory")!.CreateDataSource ("mem");
+		internal static DataSource Memory () => Ogr.GetDriverByName ("Memory")!.CreateDataSource ("mem");
 
 		[Fact]
 		public void ReadVectorData ()
@@ -185,8 +186,34 @@ namespace Tests
 			OgrJNI.Delete_Geometry (other);
 			OgrJNI.Delete_Geometry (g);
 
-			long ds = OgrJNI.Open__SWIG_1 (Path.Combine (TempDir (), "none.shp"));
-			Assert.Equal (0, ds);
+			var layer = OpenPoints ().GetLayerByIndex (0);
+			long l = Layer.GetCPtr (layer);
+			Assert.True (OgrJNI.Layer_TestCapability (l, layer, C.OLCRandomRead));
+			Assert.Equal (0, OgrJNI.Layer_SetAttributeFilter (l, layer, "v > 3"));
+			Assert.Equal (1, layer.FeatureCount);
+			Assert.Equal (0, OgrJNI.Open__SWIG_1 (Path.Combine (TempDir (), "none.shp")));
+		}
+
+		[Fact]
+		public void DatasetLayers ()
+		{
+			var ds = Org.Gdal.Gdal.Gdal.GetDriverByName ("Memory")!.Create ("mem", 0, 0, 0, 0);
+			var layer = NewLayer (ds.CreateLayer ("a"));
+			Add (layer, "x", 1, "POINT (0 0)");
+			Assert.Equal ("a", ds.GetLayerByIndex (0).Name);
+			ds.CopyLayer (ds.GetLayer ("a"), "b");
+			Assert.Equal (2, ds.LayerCount);
+			var sql = ds.ExecuteSQL ("SELECT v * 10 AS w FROM b");
+			Assert.Equal (10, Value (sql.NextFeature, "w"));
+			ds.ReleaseResultSet (sql);
+			int features = 0;
+			for (var f = ds.NextFeature; f != null; f = ds.NextFeature)
+				features++;
+			Assert.Equal (2, features);
+			var styles = new StyleTable ();
+			styles.AddStyle ("blue", "BRUSH(fc:#0000FF)");
+			ds.StyleTable = styles;
+			Assert.Equal ("BRUSH(fc:#0000FF)", ds.StyleTable.Find ("blue"));
 		}
 
 		[Fact]
@@ -226,21 +253,6 @@ namespace Tests
 			Assert.Equal (1, SumOfV (layer));
 		}
 
-		[Fact]
-		public void FailuresGiveNullOrThrowWithExceptions ()
-		{
-			Assert.Null (Ogr.CreateGeometryFromWkt ("POLYGON ((0 0,1"));
-			var layer = NewLayer (Memory (), "m");
-			Assert.NotEqual (0, layer.DeleteFeature (7));
-			Ogr.UseExceptions ();
-			try {
-				Assert.ThrowsAny<Java.Lang.Throwable> (() => Ogr.CreateGeometryFromWkt ("POLYGON ((0 0,1"));
-				Assert.ThrowsAny<Java.Lang.Throwable> (() => layer.DeleteFeature (7));
-			} finally {
-				Ogr.DontUseExceptions ();
-			}
-		}
-
 		class Stopper : ProgressCallback
 		{
 			public int Calls;
@@ -256,6 +268,26 @@ namespace Tests
 			var stopper = new Stopper ();
 			Assert.NotEqual (0, a.Intersection (a, ds.CreateLayer ("r"), null, stopper));
 			Assert.True (stopper.Calls > 0);
+		}
+	}
+
+	// Switches ogr.UseExceptions, which is process-wide: runs alone with the other such tests.
+	[Collection ("GdalExceptions")]
+	public class OgrExceptionTests
+	{
+		[Fact]
+		public void FailuresGiveNullOrThrowWithExceptions ()
+		{
+			Assert.Null (Ogr.CreateGeometryFromWkt ("POLYGON ((0 0,1"));
+			var layer = OgrTests.NewLayer (OgrTests.Memory (), "m");
+			Assert.NotEqual (0, layer.DeleteFeature (7));
+			Ogr.UseExceptions ();
+			try {
+				Assert.ThrowsAny<Java.Lang.Throwable> (() => Ogr.CreateGeometryFromWkt ("POLYGON ((0 0,1"));
+				Assert.ThrowsAny<Java.Lang.Throwable> (() => layer.DeleteFeature (7));
+			} finally {
+				Ogr.DontUseExceptions ();
+			}
 		}
 	}
 }
