@@ -1,16 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
 {
 	public class JniCoverageTests
 	{
-		// The raster algorithms and utilities (jobs 6 and 7) are another issue's rows.
-		static readonly Regex algorithms = new Regex (@"^org/gdal/gdal/(\w+Options\t|(gdal|gdalJNI)\t\w+\t((new_|delete_)\w+Options|(ComputeProximity|ContourGenerate(Ex)?|F?Polygonize|SieveFilter|FillNodata|RasterizeLayer|RegenerateOverviews?|ReprojectImage|AutoCreateWarpedVRT|DitherRGB2PCT|ComputeMedianCutPCT|CreatePansharpenedVRT|GridCreate|ApplyVerticalShiftGrid|GDALInfo|Translate|Warp|BuildVRT|DEMProcessing|Grid|Rasterize|Nearblack|VectorTranslate)(__SWIG_\d+)?)\t)");
-
 		// job 19: every Java member that the bindings call (the project's checklist,
 		// ../shared/java-members.tsv beside the checkout) reaches a Java-side member in the VM
 		[Fact]
@@ -21,7 +17,7 @@ namespace Tests
 				dir = dir.Parent;
 			var tsv = Path.Combine (dir!.Parent!.FullName, "shared", "java-members.tsv");
 			var missing = File.ReadLines (tsv).Skip (1).Select (l => l.Split ('\t'))
-				.Where (r => !algorithms.IsMatch (string.Join ("\t", r)) && !Resolves (Owner (r), r [1], r [2], r [3]))
+				.Where (r => !Resolves (Owner (r), r [1], r [2], r [3]))
 				.Select (r => $"{r [0]} {r [2]}{r [3]}").ToList ();
 			Assert.True (missing.Count == 0, $"{missing.Count} unresolved:\n" + string.Join ("\n", missing));
 		}
