@@ -29,12 +29,6 @@ namespace org.gdal.gdal
 		[DllImport (Lib.Gdal)] static extern void GDALFlushCache (IntPtr ds);
 		[DllImport (Lib.Gdal)] static extern int GDALBuildOverviews (IntPtr ds, string? resampling, int n, int[]? levels, int nBands, int[]? bands, Lib.ProgressFunc? progress, IntPtr data);
 		[DllImport (Lib.Gdal)] static extern int GDALDatasetAdviseRead (IntPtr ds, int xoff, int yoff, int xsize, int ysize, int bx, int by, int type, int nBands, int[]? bands, IntPtr options);
-		[DllImport (Lib.Gdal)] static extern int GDALDatasetStartTransaction (IntPtr ds, int force);
-		[DllImport (Lib.Gdal)] static extern int GDALDatasetCommitTransaction (IntPtr ds);
-		[DllImport (Lib.Gdal)] static extern int GDALDatasetRollbackTransaction (IntPtr ds);
-		[DllImport (Lib.Gdal)] static extern int GDALDatasetTestCapability (IntPtr ds, string? cap);
-		[DllImport (Lib.Gdal)] static extern int GDALDatasetGetLayerCount (IntPtr ds);
-		[DllImport (Lib.Gdal)] static extern int GDALDatasetDeleteLayer (IntPtr ds, int i);
 		[DllImport (Lib.Gdal)] static extern void GDALDatasetResetReading (IntPtr ds);
 		[DllImport (Lib.Gdal)] static extern int GDALDatasetRasterIOEx (IntPtr ds, int write, int xoff, int yoff, int xsize, int ysize, IntPtr buffer, int bx, int by, int type,
 			int nBands, int[]? bands, long pixelSpace, long lineSpace, long bandSpace, IntPtr extra);
@@ -129,17 +123,17 @@ namespace org.gdal.gdal
 
 		static int IntArg (long p, int otherwise) => p == 0 ? otherwise : Marshal.ReadInt32 ((IntPtr) p);
 
-		public static int Dataset_StartTransaction (long jarg1, Dataset jarg1_, int jarg2 = 0) => Lib.Call (() => GDALDatasetStartTransaction ((IntPtr) jarg1, jarg2));
+		public static int Dataset_StartTransaction (long jarg1, Dataset jarg1_, int jarg2 = 0) => ogr.ogrJNI.DataSource_StartTransaction (jarg1, null, jarg2);
 
-		public static int Dataset_CommitTransaction (long jarg1, Dataset jarg1_) => Lib.Call (() => GDALDatasetCommitTransaction ((IntPtr) jarg1));
+		public static int Dataset_CommitTransaction (long jarg1, Dataset jarg1_) => ogr.ogrJNI.DataSource_CommitTransaction (jarg1, null);
 
-		public static int Dataset_RollbackTransaction (long jarg1, Dataset jarg1_) => Lib.Call (() => GDALDatasetRollbackTransaction ((IntPtr) jarg1));
+		public static int Dataset_RollbackTransaction (long jarg1, Dataset jarg1_) => ogr.ogrJNI.DataSource_RollbackTransaction (jarg1, null);
 
-		public static bool Dataset_TestCapability (long jarg1, Dataset jarg1_, string? jarg2) => GDALDatasetTestCapability ((IntPtr) jarg1, jarg2) != 0;
+		public static bool Dataset_TestCapability (long jarg1, Dataset jarg1_, string? jarg2) => ogr.ogrJNI.DataSource_TestCapability (jarg1, null, jarg2);
 
-		public static int Dataset_GetLayerCount (long jarg1, Dataset jarg1_) => GDALDatasetGetLayerCount ((IntPtr) jarg1);
+		public static int Dataset_GetLayerCount (long jarg1, Dataset jarg1_) => ogr.ogrJNI.DataSource_GetLayerCount (jarg1, null);
 
-		public static int Dataset_DeleteLayer (long jarg1, Dataset jarg1_, int jarg2) => Lib.Call (() => GDALDatasetDeleteLayer ((IntPtr) jarg1, jarg2));
+		public static int Dataset_DeleteLayer (long jarg1, Dataset jarg1_, int jarg2) => ogr.ogrJNI.DataSource_DeleteLayer (jarg1, null, jarg2);
 
 		public static void Dataset_ResetReading (long jarg1, Dataset jarg1_) => GDALDatasetResetReading ((IntPtr) jarg1);
 
