@@ -10,8 +10,9 @@ using Xunit;
 
 namespace Tests
 {
-	public class BuildTests
+	public class RuntimeRuleTests
 	{
+		/// <summary>Strings and boxed values cross into a Java Vector and come back as the same peers (the GDAL options' arguments).</summary>
 		[Fact]
 		public void VectorRoundTrip ()
 		{
@@ -23,20 +24,15 @@ namespace Tests
 			Assert.Equal (2.5, ((Java.Lang.Double) v.Get (1)!).DoubleValue ());
 			Assert.Same (v.Get (1), v.Get (1));
 		}
-	}
 
-	public class GdalSmoke
-	{
+		/// <summary>One Java-side method serves the overloads that differ by trailing default arguments.</summary>
 		[Fact]
-		public void Version ()
+		public void TrailingDefaultsServeOverloads ()
 		{
 			Assert.StartsWith ("3", Org.Gdal.Gdal.Gdal.VersionInfo ());
 			Assert.Contains ("GDAL", Org.Gdal.Gdal.Gdal.VersionInfo ("--version"));
 		}
-	}
 
-	public class RuntimeRuleTests
-	{
 		/// <summary>A Java object without a peer gets one of its most derived bound type (an abstract one's invoker), then keeps it.</summary>
 		[Fact]
 		public void PeerIdentity ()
