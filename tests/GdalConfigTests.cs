@@ -16,6 +16,9 @@ namespace Tests
 	{
 		static string Mem (string name) => $"/vsimem/cfg-{Guid.NewGuid ():N}/{name}";
 
+		/// <summary>A caller's default, long enough that its marshalled copy lives on the heap (freed after the call).</summary>
+		static readonly string Fallback = "fallback-" + new string ('x', 300);
+
 		static string?[] Strings (Java.Util.Vector? v) => Enumerable.Range (0, v!.Size ()).Select (i => v.Get (i)!.ToString ()).ToArray ();
 
 		// job 8: configuration options, virtual files and directories, finder, helpers, cache, types
@@ -24,7 +27,7 @@ namespace Tests
 		{
 			Gdal.SetConfigOption ("GDAL_CFG_TEST_KEY", "on");
 			Assert.Equal ("on", Gdal.GetConfigOption ("GDAL_CFG_TEST_KEY"));
-			Assert.Equal ("dflt", Gdal.GetConfigOption ("GDAL_CFG_TEST_UNSET", "dflt"));
+			Assert.Equal (Fallback, Gdal.GetConfigOption ("GDAL_CFG_TEST_UNSET", Fallback));
 
 			var file = Mem ("d/a.txt");
 			var dir = file.Substring (0, file.LastIndexOf ('/'));
@@ -64,6 +67,7 @@ namespace Tests
 			Assert.Equal ("Root", root.Value);
 			Assert.Equal ("1", root.GetXMLValue ("a", null));
 			Assert.Equal ("x", root.GetXMLNode ("Item")!.Child!.Value);
+			Assert.Equal (Fallback, root.GetXMLValue ("Missing", Fallback));
 
 			var added = new XMLNode (XMLNodeType.CXTElement, "New");
 			added.AddXMLChild (new XMLNode (XMLNodeType.CXTText, "v"));

@@ -50,6 +50,11 @@ namespace Tests
 				Assert.Equal (C.GDTByte, ds.GetRasterBand (1).DataType);
 				ds.Delete ();
 			}
+			var meta = new Java.Util.Hashtable ();
+			meta.Put ("KEY", "value");
+			var mem = Gdal.GetDriverByName ("MEM")!.Create ("", 1, 1)!;
+			Assert.Equal (0, mem.SetMetadata (meta, "test"));
+			Assert.Equal ("value", mem.GetMetadata_Dict ("test")!.Get ("KEY")!.ToString ());
 		}
 
 		// job 2: create with a driver, pixels through arrays and direct ByteBuffers, copy, rename, delete
@@ -70,6 +75,12 @@ namespace Tests
 			var both = new byte [12];
 			Assert.Equal (0, ds.ReadRaster (0, 0, 3, 2, 3, 2, C.GDTByte, both, new [] { 2, 1 }));
 			Assert.Equal (new byte [] { 1, 2, 3, 4, 5, 6, 1, 2, 3, 4, 5, 6 }, both);
+			var filled = Java.Nio.ByteBuffer.AllocateDirect (6)!;
+			for (int i = 0; i < 6; i++)
+				filled.Put (i, (sbyte) (7 * i));
+			Assert.Equal (0, ds.GetRasterBand (1).WriteRaster_Direct (0, 0, 3, 2, C.GDTByte, filled));
+			Assert.Equal (0, ds.GetRasterBand (1).ReadRaster (0, 0, 3, 2, read));
+			Assert.Equal (new [] { 0f, 7, 14, 21, 28, 35 }, read);
 			int checksum = ds.GetRasterBand (2).Checksum ();
 			var copy = GTiff.CreateCopy (copied, ds)!;
 			Assert.Equal (checksum, copy.GetRasterBand (2).Checksum ());

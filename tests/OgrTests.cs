@@ -98,6 +98,14 @@ namespace Tests
 			var back = Ogr.Open (path, 0);
 			Assert.Equal (2, back.LayerCount);
 			Assert.Equal (7, SumOfV (back.GetLayerByName ("copy")));
+
+			var json = Path.Combine (TempDir (), "places.geojson");
+			var written = Ogr.GetDriverByName ("GeoJSON")!.CreateDataSource (json);
+			var points = NewLayer (written, "places");
+			Add (points, "a", 2, "POINT (1 2)");
+			Add (points, "b", 5, "POINT (3 4)");
+			written.Delete ();
+			Assert.Equal (7, SumOfV (Ogr.Open (json, 0).GetLayerByIndex (0)));
 		}
 
 		[Fact]

@@ -99,6 +99,15 @@ namespace Tests
 			Assert.Equal (45, line.GetY (1), 9);
 			OsrJNI.Delete_CoordinateTransformation (ct);
 
+			var point = Ogr.CreateGeometryFromWkt ("POINT (4.4025 51.2194)");
+			ct = OsrJNI.New_CoordinateTransformation (SpatialReference.GetCPtr (wgs84), wgs84, SpatialReference.GetCPtr (utm), utm);
+			Assert.Equal (0, point.Transform (new CoordinateTransformation (ct, false)));
+			var expected = new double [3];
+			OsrJNI.CoordinateTransformation_TransformPoint__SWIG_2 (ct, null!, expected, 4.4025, 51.2194);
+			Assert.Equal ((expected [0], expected [1]), (point.GetX (0), point.GetY (0)));
+			Assert.InRange (expected [0], 500000, 700000);
+			OsrJNI.Delete_CoordinateTransformation (ct);
+
 			var layer = Ogr.GetDriverByName ("Memory")!.CreateDataSource ("srs").CreateLayer ("l", utm, OgrConstants.WkbPoint);
 			Assert.Equal (1, layer.SpatialRef.IsSame (utm));
 		}

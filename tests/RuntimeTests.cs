@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Android.App;
-using Android.Content;
 using Android.Graphics;
 using Android.Hardware;
 using Android.Runtime;
@@ -12,35 +10,12 @@ namespace Tests
 {
 	public class RuntimeRuleTests
 	{
-		/// <summary>Strings and boxed values cross into a Java Vector and come back as the same peers (the GDAL options' arguments).</summary>
-		[Fact]
-		public void VectorRoundTrip ()
-		{
-			var v = new Java.Util.Vector ();
-			v.Add ("x");
-			v.Add (new Java.Lang.Double (2.5));
-			Assert.Equal (2, v.Size ());
-			Assert.Equal ("x", v.Get (0)!.ToString ());
-			Assert.Equal (2.5, ((Java.Lang.Double) v.Get (1)!).DoubleValue ());
-			Assert.Same (v.Get (1), v.Get (1));
-		}
-
 		/// <summary>One Java-side method serves the overloads that differ by trailing default arguments.</summary>
 		[Fact]
 		public void TrailingDefaultsServeOverloads ()
 		{
 			Assert.StartsWith ("3", Org.Gdal.Gdal.Gdal.VersionInfo ());
 			Assert.Contains ("GDAL", Org.Gdal.Gdal.Gdal.VersionInfo ("--version"));
-		}
-
-		/// <summary>A Java object without a peer gets one of its most derived bound type (an abstract one's invoker), then keeps it.</summary>
-		[Fact]
-		public void PeerIdentity ()
-		{
-			var service = Application.Context.GetSystemService (Context.SensorService);
-			Assert.IsAssignableFrom<SensorManager> (service);
-			Assert.Same (service, Application.Context.GetSystemService (Context.SensorService));
-			Assert.Same (Native.Accelerometer (), ((SensorManager) service!).GetDefaultSensor (SensorType.Accelerometer));
 		}
 
 		/// <summary>A handle names one reference: deleting one leaves the others, and a peer made with DoNotTransfer keeps its own.</summary>

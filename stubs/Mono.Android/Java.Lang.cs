@@ -281,7 +281,38 @@ namespace Java.Util
 	[Register ("java/util/Hashtable", DoNotGenerateAcw = true)]
 	public class Hashtable : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Hashtable", typeof (Hashtable));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
 		protected Hashtable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Hashtable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		[Register ("put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", "")]
+		public unsafe Java.Lang.Object? Put (Java.Lang.Object key, Java.Lang.Object value)
+		{
+			JniArgumentValue* args = stackalloc JniArgumentValue [2];
+			args [0] = new JniArgumentValue (key.Handle);
+			args [1] = new JniArgumentValue (value.Handle);
+			var r = _members.InstanceMethods.InvokeVirtualObjectMethod ("put.(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", this, args);
+			return GetObject<Java.Lang.Object> (r.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("get", "(Ljava/lang/Object;)Ljava/lang/Object;", "")]
+		public unsafe Java.Lang.Object? Get (Java.Lang.Object key)
+		{
+			JniArgumentValue* args = stackalloc JniArgumentValue [1];
+			args [0] = new JniArgumentValue (key.Handle);
+			var r = _members.InstanceMethods.InvokeVirtualObjectMethod ("get.(Ljava/lang/Object;)Ljava/lang/Object;", this, args);
+			return GetObject<Java.Lang.Object> (r.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
 
@@ -311,6 +342,16 @@ namespace Java.Nio
 			JniArgumentValue* args = stackalloc JniArgumentValue [1];
 			args [0] = new JniArgumentValue (index);
 			return _members.InstanceMethods.InvokeVirtualSByteMethod ("get.(I)B", this, args);
+		}
+
+		[Register ("put", "(IB)Ljava/nio/ByteBuffer;", "")]
+		public unsafe ByteBuffer? Put (int index, sbyte b)
+		{
+			JniArgumentValue* args = stackalloc JniArgumentValue [2];
+			args [0] = new JniArgumentValue (index);
+			args [1] = new JniArgumentValue (b);
+			var r = _members.InstanceMethods.InvokeVirtualObjectMethod ("put.(IB)Ljava/nio/ByteBuffer;", this, args);
+			return GetObject<ByteBuffer> (r.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("capacity", "()I", "")]

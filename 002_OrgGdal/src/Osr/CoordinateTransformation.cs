@@ -9,7 +9,8 @@ namespace Org.Gdal.Osr {
 	public partial class CoordinateTransformation : global::Java.Lang.Object {
 		/// <summary>
 		/// Peer of the Java class org/gdal/osr/CoordinateTransformation. The bindings use it as a type
-		/// only (parameters, return values through GetObject), so it carries no members of its own.
+		/// (parameters, return values through GetObject); its (JZ)V constructor wraps the pointer that
+		/// OsrJNI.New_CoordinateTransformation or CreateCoordinateTransformation returns.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("org/gdal/osr/CoordinateTransformation", typeof (CoordinateTransformation));
 
@@ -39,5 +40,24 @@ namespace Org.Gdal.Osr {
 		{
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='org.gdal.osr']/class[@name='CoordinateTransformation']/constructor[@name='CoordinateTransformation' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='boolean']]"
+		[Register (".ctor", "(JZ)V", "")]
+		public unsafe CoordinateTransformation (long cPtr, bool cMemoryOwn) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(JZ)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (cPtr);
+				__args [1] = new JniArgumentValue (cMemoryOwn);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -92,5 +92,12 @@ namespace java.nio
 				throw new java.lang.RuntimeException ("java.lang.IndexOutOfBoundsException: " + index);
 			return (sbyte) Marshal.ReadByte (Address, index);
 		}
+
+		public ByteBuffer put (int index, sbyte b)
+		{
+			get (index); // the same bounds check
+			Marshal.WriteByte (Address, index, (byte) b);
+			return this;
+		}
 	}
 }

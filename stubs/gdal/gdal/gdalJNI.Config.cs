@@ -112,7 +112,7 @@ namespace org.gdal.gdal
 		// ---- configuration and finder paths ----
 
 		public static void SetConfigOption (string pszKey, string? pszValue) => CPLSetConfigOption (pszKey, pszValue);
-		public static string? GetConfigOption (string pszKey, string? pszDefault = null) => Lib.Str (CPLGetConfigOption (pszKey, pszDefault));
+		public static string? GetConfigOption (string pszKey, string? pszDefault = null) => Lib.Str (CPLGetConfigOption (pszKey, null)) ?? pszDefault;
 		public static string? FindFile (string pszClass, string utf8_path) => Lib.Str (CPLFindFile (pszClass, utf8_path));
 		public static void FinderClean () => CPLFinderClean ();
 		public static void PushFinderLocation (string utf8_path) => CPLPushFinderLocation (utf8_path);

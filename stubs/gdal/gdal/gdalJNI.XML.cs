@@ -40,7 +40,7 @@ namespace org.gdal.gdal
 
 		public static long XMLNode_GetXMLNode (long jarg1, XMLNode? jarg1_, string pszPath) => CPLGetXMLNode (Node (jarg1), pszPath).ToInt64 ();
 		public static long XMLNode_SearchXMLNode (long jarg1, XMLNode? jarg1_, string pszElement) => CPLSearchXMLNode (Node (jarg1), pszElement).ToInt64 ();
-		public static string? XMLNode_GetXMLValue (long jarg1, XMLNode? jarg1_, string pszPath, string? pszDefault) => Lib.Str (CPLGetXMLValue (Node (jarg1), pszPath, pszDefault));
+		public static string? XMLNode_GetXMLValue (long jarg1, XMLNode? jarg1_, string pszPath, string? pszDefault) => Lib.Str (CPLGetXMLValue (Node (jarg1), pszPath, null)) ?? pszDefault;
 		public static int XMLNode_SetXMLValue (long jarg1, XMLNode? jarg1_, string pszPath, string pszValue) => CPLSetXMLValue (Node (jarg1), pszPath, pszValue);
 		public static void XMLNode_StripXMLNamespace (long jarg1, XMLNode? jarg1_, string? pszNamespace, int bRecurse) => CPLStripXMLNamespace (Node (jarg1), pszNamespace, bRecurse);
 		public static long XMLNode_Clone (long jarg1, XMLNode? jarg1_) => CPLCloneXMLTree (Node (jarg1)).ToInt64 ();

@@ -13,6 +13,15 @@ namespace org.gdal.ogr
 
 		long C => swigCPtr;
 
+		/// <summary>Closes the data source when this object owns it (flushing what was written).</summary>
+		public override void delete ()
+		{
+			if (swigCPtr != 0 && swigCMemOwn)
+				ogrJNI.delete_DataSource (swigCPtr);
+			swigCMemOwn = false;
+			swigCPtr = 0;
+		}
+
 		internal static DataSource? Wrap (long p, bool own) => p == 0 ? null : new DataSource (p, own);
 
 		public string? GetName () => ogrJNI.DataSource_GetName (swigCPtr, this);
