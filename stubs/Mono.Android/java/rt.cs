@@ -86,17 +86,14 @@ namespace java.nio
 
 		public int capacity () => size;
 
-		public sbyte get (int index)
-		{
-			if (index < 0 || index >= size)
-				throw new java.lang.RuntimeException ("java.lang.IndexOutOfBoundsException: " + index);
-			return (sbyte) Marshal.ReadByte (Address, index);
-		}
+		int Check (int index) => index >= 0 && index < size ? index
+			: throw new java.lang.RuntimeException ("java.lang.IndexOutOfBoundsException: " + index);
+
+		public sbyte get (int index) => (sbyte) Marshal.ReadByte (Address, Check (index));
 
 		public ByteBuffer put (int index, sbyte b)
 		{
-			get (index); // the same bounds check
-			Marshal.WriteByte (Address, index, (byte) b);
+			Marshal.WriteByte (Address, Check (index), (byte) b);
 			return this;
 		}
 	}
