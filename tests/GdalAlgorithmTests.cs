@@ -9,7 +9,7 @@ using C = Org.Gdal.Gdalconst.Gdalconst.InterfaceConsts;
 
 namespace Tests
 {
-	/// <summary>GDAL jobs 6 and 7 (raster algorithms, utilities as calls) through the bindings.</summary>
+	/// <summary>GDAL raster algorithms and utilities as calls through the bindings.</summary>
 	public class GdalAlgorithmTests : IDisposable
 	{
 		const string Wgs84 = "GEOGCS[\"WGS 84\",DATUM[\"WGS_1984\",SPHEROID[\"WGS 84\",6378137,298.257223563]],PRIMEM[\"Greenwich\",0],UNIT[\"degree\",0.0174532925199433]]";
@@ -60,7 +60,7 @@ namespace Tests
 			return OgrJNI.Feature_GetFieldAsDouble__SWIG_1 (Org.Gdal.Ogr.Feature.GetCPtr (f), f, field);
 		}
 
-		// job 6: the raster algorithms, each on data it makes, chained where one's output is another's input
+		// The raster algorithms, each on data it makes, chained where one's output is another's input
 		[Fact]
 		public void RasterAlgorithms ()
 		{
@@ -154,7 +154,7 @@ namespace Tests
 			return Gdal.OpenEx (path, C.OfVector)!;
 		}
 
-		// job 7: the utilities as calls with their Options classes, progress reaching the caller
+		// The utilities as calls with their Options classes, progress reaching the caller
 		[Fact]
 		public void Utilities ()
 		{

@@ -21,7 +21,7 @@ namespace Tests
 
 		static string?[] Strings (Java.Util.Vector? v) => Enumerable.Range (0, v!.Size ()).Select (i => v.Get (i)!.ToString ()).ToArray ();
 
-		// job 8: configuration options, virtual files and directories, finder, helpers, cache, types
+		// Configuration options, virtual files and directories, finder, helpers, cache, types
 		[Fact]
 		public void ConfigurationAndVirtualFiles ()
 		{
@@ -58,7 +58,7 @@ namespace Tests
 			Assert.Equal ("Red", Gdal.GetColorInterpretationName (C.GCIRedBand));
 		}
 
-		// job 9: XML trees parsed, built, searched, changed and serialized
+		// XML trees parsed, built, searched, changed and serialized
 		[Fact]
 		public void XmlTrees ()
 		{
@@ -84,7 +84,7 @@ namespace Tests
 			Gdal.Unlink (file);
 		}
 
-		// job 5: geotransforms applied, inverted and fitted to GCPs
+		// Geotransforms applied, inverted and fitted to GCPs
 		[Fact]
 		public void Georeferencing ()
 		{
@@ -103,7 +103,7 @@ namespace Tests
 			Assert.Equal (new [] { 100, 1, 0, 50, 0, -2.0 }, fit.Select (v => Math.Round (v, 9)));
 		}
 
-		// job 5: a Transformer from a dataset's pixel/line space to its georeferenced space
+		// A Transformer from a dataset's pixel/line space to its georeferenced space
 		[Fact]
 		public void TransformerBetweenPixelsAndGeoreferencedSpace ()
 		{
@@ -138,7 +138,7 @@ namespace Tests
 			Assert.Equal (0, Gdal.InvGeoTransform (new double [] { 0, 0, 0, 0, 0, 0 }, new double [6]));
 		}
 
-		// job 17: gdalconst and gnm constants, the same through every class, and libgdal's values
+		// The gdalconst and gnm constants, the same through every class, and libgdal's values
 		[Fact]
 		public void Constants ()
 		{

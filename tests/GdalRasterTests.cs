@@ -7,7 +7,7 @@ using C = Org.Gdal.Gdalconst.Gdalconst.InterfaceConsts;
 
 namespace Tests
 {
-	/// <summary>GDAL jobs 1-4 and 18 (rasters, colour/attribute tables, progress) through the bindings.</summary>
+	/// <summary>GDAL rasters, colour/attribute tables and progress through the bindings.</summary>
 	public class GdalRasterTests : IDisposable
 	{
 		const string Wgs84 = "GEOGCS[\"WGS 84\",DATUM[\"WGS_1984\",SPHEROID[\"WGS 84\",6378137,298.257223563]],PRIMEM[\"Greenwich\",0],UNIT[\"degree\",0.0174532925199433]]";
@@ -34,7 +34,7 @@ namespace Tests
 			return path;
 		}
 
-		// job 1: drivers, Open/OpenEx/OpenShared, size, bands, geotransform, projection, metadata
+		// Drivers, Open/OpenEx/OpenShared, size, bands, geotransform, projection, metadata
 		[Fact]
 		public void OpenAndInspect ()
 		{
@@ -57,7 +57,7 @@ namespace Tests
 			Assert.Equal ("value", mem.GetMetadata_Dict ("test")!.Get ("KEY")!.ToString ());
 		}
 
-		// job 2: create with a driver, pixels through arrays and direct ByteBuffers, copy, rename, delete
+		// Create with a driver, pixels through arrays and direct ByteBuffers, copy, rename, delete
 		[Fact]
 		public void CreateReadWriteCopyRenameDelete ()
 		{
@@ -92,7 +92,7 @@ namespace Tests
 			Assert.False (File.Exists (renamed));
 		}
 
-		// job 3: statistics (out-arrays filled), min/max, histogram, nodata/offset/scale, overviews, mask, fill
+		// Statistics (out-arrays filled), min/max, histogram, nodata/offset/scale, overviews, mask, fill
 		[Fact]
 		public void BandAnalysis ()
 		{
@@ -131,7 +131,7 @@ namespace Tests
 			ds.Delete ();
 		}
 
-		// job 4: a colour table written to a GeoTIFF and read back; a raster attribute table on a band
+		// A colour table written to a GeoTIFF and read back; a raster attribute table on a band
 		[Fact]
 		public void ColourAndAttributeTables ()
 		{
@@ -176,7 +176,7 @@ namespace Tests
 			}
 		}
 
-		// job 18: a caller's subclass receives the progress of a copy; returning 0 cancels it; the base class continues
+		// A caller's subclass receives the progress of a copy; returning 0 cancels it; the base class continues
 		[Fact]
 		public void ProgressReachesSubclassAndCancels ()
 		{

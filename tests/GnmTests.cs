@@ -46,7 +46,7 @@ namespace Tests
 
 		static Roads Open (string path) => new Roads (Gdal.OpenEx (path, GdalconstConstants.OfGnm | GdalconstConstants.OfUpdate));
 
-		// job 16: a generic network: features connected, rules, blocking, shortest paths
+		// A generic network: features connected, rules, blocking, shortest paths
 		[Fact]
 		public void ShortestPath ()
 		{

@@ -6,7 +6,7 @@ using C = Org.Gdal.Ogr.OgrConstants;
 
 namespace Tests
 {
-	// Vector data, features, geometry and layer algebra (jobs 10-13, the OgrJNI part of job 19).
+	// Vector data, features, geometry and layer algebra, and the OgrJNI layer under them.
 	public class OgrTests
 	{
 		static string TempDir ()

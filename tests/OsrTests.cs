@@ -14,7 +14,7 @@ namespace Tests
 			return s;
 		}
 
-		// job 14: import/export, queries, setters, validate, ESRI morphing
+		// Import/export, queries, setters, validate, ESRI morphing
 		[Fact]
 		public void SpatialReferences ()
 		{
@@ -82,7 +82,7 @@ namespace Tests
 			return s;
 		}
 
-		// job 15: geometries carried into another system, by target SRS and by transformation
+		// Geometries carried into another system, by target SRS and by transformation
 		[Fact]
 		public void TransformGeometries ()
 		{
@@ -112,7 +112,7 @@ namespace Tests
 			Assert.Equal (1, layer.SpatialRef.IsSame (utm));
 		}
 
-		// job 15 (points): a transformation between two systems through the SWIG layer
+		// Points: a transformation between two systems through the SWIG layer
 		[Fact]
 		public void TransformPoints ()
 		{

@@ -1,4 +1,4 @@
-// Job 20, the host's part for Tutorial5: what Android and the user would do with the media-player
+// The host's part for Tutorial5: what Android and the user would do with the media-player
 // activity - create it, run its lifecycle, surface and seek-bar callbacks - on a short WAV file that
 // the host writes itself. The activity's screen (status message, position / duration) is its output.
 using System;
