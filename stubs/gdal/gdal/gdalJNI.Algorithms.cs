@@ -113,17 +113,17 @@ namespace org.gdal.gdal
 
 		/// <summary>A warped VRT of the dataset into dst_wkt (the caller's; 0 on failure).</summary>
 		public static long AutoCreateWarpedVRT (long jarg1, Dataset? jarg1_, string? jarg2 = null, string? jarg3 = null, int jarg4 = 0, double jarg5 = 0) =>
-			(long) Lib.Call (() => GDALAutoCreateWarpedVRT ((IntPtr) jarg1, jarg2, jarg3, jarg4, jarg5, IntPtr.Zero));
+			Lib.Call (() => GDALAutoCreateWarpedVRT ((IntPtr) jarg1, jarg2, jarg3, jarg4, jarg5, IntPtr.Zero));
 
 		/// <summary>A pansharpened VRT from its XML description, the panchromatic band and the spectral bands.</summary>
 		public static long CreatePansharpenedVRT (string? jarg1, long jarg2, Band? jarg2_, Band?[]? jarg3) =>
-			(long) Lib.Call (() => GDALCreatePansharpenedVRT (jarg1, (IntPtr) jarg2, jarg3?.Length ?? 0, Handles (jarg3)));
+			Lib.Call (() => GDALCreatePansharpenedVRT (jarg1, (IntPtr) jarg2, jarg3?.Length ?? 0, Handles (jarg3)));
 
 		public static long ApplyVerticalShiftGrid (long jarg1, Dataset? jarg1_, long jarg2, Dataset? jarg2_, bool jarg3 = false, double jarg4 = 1, double jarg5 = 1, Vector? jarg6 = null)
 		{
 			var options = Lib.Csl (jarg6);
 			try {
-				return (long) Lib.Call (() => GDALApplyVerticalShiftGrid ((IntPtr) jarg1, (IntPtr) jarg2, jarg3 ? 1 : 0, jarg4, jarg5, options));
+				return Lib.Call (() => GDALApplyVerticalShiftGrid ((IntPtr) jarg1, (IntPtr) jarg2, jarg3 ? 1 : 0, jarg4, jarg5, options));
 			} finally {
 				Lib.CSLDestroy (options);
 			}

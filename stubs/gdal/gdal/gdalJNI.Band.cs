@@ -81,17 +81,17 @@ namespace org.gdal.gdal
 			return y;
 		}
 
-		public static long Band_GetDataset (long jarg1, Band jarg1_) => (long) GDALGetBandDataset ((IntPtr) jarg1);
+		public static long Band_GetDataset (long jarg1, Band jarg1_) => GDALGetBandDataset ((IntPtr) jarg1);
 
 		public static int Band_GetRasterColorInterpretation (long jarg1, Band jarg1_) => GDALGetRasterColorInterpretation ((IntPtr) jarg1);
 
 		public static int Band_SetRasterColorInterpretation (long jarg1, Band jarg1_, int jarg2) => Lib.Call (() => GDALSetRasterColorInterpretation ((IntPtr) jarg1, jarg2));
 
-		public static long Band_GetRasterColorTable (long jarg1, Band jarg1_) => (long) GDALGetRasterColorTable ((IntPtr) jarg1);
+		public static long Band_GetRasterColorTable (long jarg1, Band jarg1_) => GDALGetRasterColorTable ((IntPtr) jarg1);
 
 		public static int Band_SetRasterColorTable (long jarg1, Band jarg1_, long jarg2, ColorTable? jarg2_) => Lib.Call (() => GDALSetRasterColorTable ((IntPtr) jarg1, (IntPtr) jarg2));
 
-		public static long Band_GetDefaultRAT (long jarg1, Band jarg1_) => (long) GDALGetDefaultRAT ((IntPtr) jarg1);
+		public static long Band_GetDefaultRAT (long jarg1, Band jarg1_) => GDALGetDefaultRAT ((IntPtr) jarg1);
 
 		public static int Band_SetDefaultRAT (long jarg1, Band jarg1_, long jarg2, RasterAttributeTable? jarg2_) => Lib.Call (() => GDALSetDefaultRAT ((IntPtr) jarg1, (IntPtr) jarg2));
 
@@ -232,11 +232,11 @@ namespace org.gdal.gdal
 
 		public static int Band_GetOverviewCount (long jarg1, Band jarg1_) => GDALGetOverviewCount ((IntPtr) jarg1);
 
-		public static long Band_GetOverview (long jarg1, Band jarg1_, int jarg2) => (long) GDALGetOverview ((IntPtr) jarg1, jarg2);
+		public static long Band_GetOverview (long jarg1, Band jarg1_, int jarg2) => GDALGetOverview ((IntPtr) jarg1, jarg2);
 
 		public static bool Band_HasArbitraryOverviews (long jarg1, Band jarg1_) => GDALHasArbitraryOverviews ((IntPtr) jarg1) != 0;
 
-		public static long Band_GetMaskBand (long jarg1, Band jarg1_) => (long) GDALGetMaskBand ((IntPtr) jarg1);
+		public static long Band_GetMaskBand (long jarg1, Band jarg1_) => GDALGetMaskBand ((IntPtr) jarg1);
 
 		public static int Band_GetMaskFlags (long jarg1, Band jarg1_) => GDALGetMaskFlags ((IntPtr) jarg1);
 

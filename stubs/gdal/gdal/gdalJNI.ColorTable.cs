@@ -33,11 +33,11 @@ namespace org.gdal.gdal
 		[DllImport (Lib.Gdal)] static extern void GDALSetColorEntry (IntPtr ct, int i, in ColorEntry entry);
 		[DllImport (Lib.Gdal)] static extern void GDALCreateColorRamp (IntPtr ct, int start, in ColorEntry startColor, int end, in ColorEntry endColor);
 
-		public static long new_ColorTable (int jarg1 = 1) => (long) GDALCreateColorTable (jarg1);
+		public static long new_ColorTable (int jarg1 = 1) => GDALCreateColorTable (jarg1);
 
 		public static void delete_ColorTable (long jarg1) => GDALDestroyColorTable ((IntPtr) jarg1);
 
-		public static long ColorTable_Clone (long jarg1, ColorTable jarg1_) => (long) GDALCloneColorTable ((IntPtr) jarg1);
+		public static long ColorTable_Clone (long jarg1, ColorTable jarg1_) => GDALCloneColorTable ((IntPtr) jarg1);
 
 		public static int ColorTable_GetPaletteInterpretation (long jarg1, ColorTable jarg1_) => GDALGetPaletteInterpretation ((IntPtr) jarg1);
 

@@ -43,9 +43,9 @@ namespace org.gdal.gdal
 
 		public static int Dataset_RasterCount_get (long jarg1, Dataset jarg1_) => GDALGetRasterCount ((IntPtr) jarg1);
 
-		public static long Dataset_GetRasterBand (long jarg1, Dataset jarg1_, int jarg2) => (long) GDALGetRasterBand ((IntPtr) jarg1, jarg2);
+		public static long Dataset_GetRasterBand (long jarg1, Dataset jarg1_, int jarg2) => GDALGetRasterBand ((IntPtr) jarg1, jarg2);
 
-		public static long Dataset_GetDriver (long jarg1, Dataset jarg1_) => (long) GDALGetDatasetDriver ((IntPtr) jarg1);
+		public static long Dataset_GetDriver (long jarg1, Dataset jarg1_) => GDALGetDatasetDriver ((IntPtr) jarg1);
 
 		public static Vector Dataset_GetFileList (long jarg1, Dataset jarg1_) => Lib.ToVector (GDALGetFileList ((IntPtr) jarg1), true) ?? new Vector ();
 

@@ -42,13 +42,13 @@ namespace org.gdal.gdal
 		public static long GetDriver (int i)
 		{
 			Lib.Init ();
-			return (long) GDALGetDriver (i);
+			return GDALGetDriver (i);
 		}
 
 		public static long GetDriverByName (string? name)
 		{
 			Lib.Init ();
-			return (long) GDALGetDriverByName (name);
+			return GDALGetDriverByName (name);
 		}
 
 		public static long IdentifyDriver (string? path, Vector? fileList = null) => IdentifyDriverEx (path, 0, null, fileList);
@@ -56,9 +56,9 @@ namespace org.gdal.gdal
 		public static long IdentifyDriverEx (string? path, long flags = 0, Vector? allowedDrivers = null, Vector? fileList = null) =>
 			WithLists (allowedDrivers, fileList, null, (a, f, _) => GDALIdentifyDriverEx (path, (uint) flags, a, f));
 
-		public static long Open (string? path, int eAccess = 0) => (long) Lib.Call (() => GDALOpen (path, eAccess));
+		public static long Open (string? path, int eAccess = 0) => Lib.Call (() => GDALOpen (path, eAccess));
 
-		public static long OpenShared (string? path, int eAccess = 0) => (long) Lib.Call (() => GDALOpenShared (path, eAccess));
+		public static long OpenShared (string? path, int eAccess = 0) => Lib.Call (() => GDALOpenShared (path, eAccess));
 
 		/// <summary>With exceptions on, a failure to open is reported (GDAL_OF_VERBOSE_ERROR) so that it throws.</summary>
 		public static long OpenEx (string? path, long flags = 0, Vector? allowedDrivers = null, Vector? openOptions = null, Vector? siblingFiles = null) =>
@@ -69,7 +69,7 @@ namespace org.gdal.gdal
 		{
 			IntPtr l1 = Lib.Csl (v1), l2 = Lib.Csl (v2), l3 = Lib.Csl (v3);
 			try {
-				return (long) Lib.Call (() => body (l1, l2, l3));
+				return Lib.Call (() => body (l1, l2, l3));
 			} finally {
 				Lib.CSLDestroy (l1);
 				Lib.CSLDestroy (l2);

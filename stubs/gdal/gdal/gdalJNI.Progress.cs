@@ -16,7 +16,7 @@ namespace org.gdal.gdal
 		{
 			var p = Marshal.AllocHGlobal (1);
 			Marshal.WriteByte (p, kind);
-			return (long) p;
+			return p;
 		}
 
 		public static long new_ProgressCallback () => NewCallback (Plain);

@@ -32,11 +32,11 @@ namespace org.gdal.gdal
 		[DllImport (Lib.Gdal)] static extern int GDALRATChangesAreWrittenToFile (IntPtr rat);
 		[DllImport (Lib.Gdal)] static extern void GDALRATDumpReadable (IntPtr rat, IntPtr file);
 
-		public static long new_RasterAttributeTable () => (long) GDALCreateRasterAttributeTable ();
+		public static long new_RasterAttributeTable () => GDALCreateRasterAttributeTable ();
 
 		public static void delete_RasterAttributeTable (long jarg1) => GDALDestroyRasterAttributeTable ((IntPtr) jarg1);
 
-		public static long RasterAttributeTable_Clone (long jarg1, RasterAttributeTable jarg1_) => (long) GDALRATClone ((IntPtr) jarg1);
+		public static long RasterAttributeTable_Clone (long jarg1, RasterAttributeTable jarg1_) => GDALRATClone ((IntPtr) jarg1);
 
 		public static int RasterAttributeTable_GetColumnCount (long jarg1, RasterAttributeTable jarg1_) => GDALRATGetColumnCount ((IntPtr) jarg1);
 

@@ -58,7 +58,7 @@ namespace org.gdal.gdal
 		{
 			var argv = Lib.Csl (args);
 			try {
-				return (long) Lib.Call (() => create (argv, IntPtr.Zero));
+				return Lib.Call (() => create (argv, IntPtr.Zero));
 			} finally {
 				Lib.CSLDestroy (argv);
 			}
@@ -115,7 +115,7 @@ namespace org.gdal.gdal
 			Lib.TakeStr (Lib.Call (() => GDALInfo ((IntPtr) jarg1, (IntPtr) jarg2)));
 
 		public static long Translate (string? jarg1, long jarg2, Dataset? jarg2_, long jarg3, TranslateOptions? jarg3_, ProgressCallback? jarg4 = null) =>
-			(long) RunUtility (jarg3, jarg4, GDALTranslateOptionsNew, GDALTranslateOptionsFree, GDALTranslateOptionsSetProgress,
+			RunUtility (jarg3, jarg4, GDALTranslateOptionsNew, GDALTranslateOptionsFree, GDALTranslateOptionsSetProgress,
 				o => GDALTranslate (jarg1, (IntPtr) jarg2, o, out _));
 
 		public static int Warp (long jarg1, Dataset? jarg1_, Dataset?[]? jarg2, long jarg3, WarpOptions? jarg3_, ProgressCallback? jarg4 = null) =>
@@ -123,11 +123,11 @@ namespace org.gdal.gdal
 				o => GDALWarp (null, (IntPtr) jarg1, jarg2?.Length ?? 0, Handles (jarg2), o, out _)) != IntPtr.Zero ? 1 : 0;
 
 		public static long Warp (string? jarg1, Dataset?[]? jarg2, long jarg3, WarpOptions? jarg3_, ProgressCallback? jarg4 = null) =>
-			(long) RunUtility (jarg3, jarg4, GDALWarpAppOptionsNew, GDALWarpAppOptionsFree, GDALWarpAppOptionsSetProgress,
+			RunUtility (jarg3, jarg4, GDALWarpAppOptionsNew, GDALWarpAppOptionsFree, GDALWarpAppOptionsSetProgress,
 				o => GDALWarp (jarg1, IntPtr.Zero, jarg2?.Length ?? 0, Handles (jarg2), o, out _));
 
 		public static long BuildVRT (string? jarg1, Dataset?[]? jarg2, long jarg3, BuildVRTOptions? jarg3_, ProgressCallback? jarg4 = null) =>
-			(long) RunUtility (jarg3, jarg4, GDALBuildVRTOptionsNew, GDALBuildVRTOptionsFree, GDALBuildVRTOptionsSetProgress,
+			RunUtility (jarg3, jarg4, GDALBuildVRTOptionsNew, GDALBuildVRTOptionsFree, GDALBuildVRTOptionsSetProgress,
 				o => GDALBuildVRT (jarg1, jarg2?.Length ?? 0, Handles (jarg2), IntPtr.Zero, o, out _));
 
 		/// <summary>A VRT over the named sources.</summary>
@@ -135,7 +135,7 @@ namespace org.gdal.gdal
 		{
 			var names = Lib.Csl (jarg2);
 			try {
-				return (long) RunUtility (jarg3, jarg4, GDALBuildVRTOptionsNew, GDALBuildVRTOptionsFree, GDALBuildVRTOptionsSetProgress,
+				return RunUtility (jarg3, jarg4, GDALBuildVRTOptionsNew, GDALBuildVRTOptionsFree, GDALBuildVRTOptionsSetProgress,
 					o => GDALBuildVRT (jarg1, names == IntPtr.Zero ? 0 : Lib.CSLCount (names), null, names, o, out _));
 			} finally {
 				Lib.CSLDestroy (names);
@@ -144,11 +144,11 @@ namespace org.gdal.gdal
 
 		/// <summary>gdaldem: processing is hillshade, slope, aspect, color-relief, TRI, TPI or roughness.</summary>
 		public static long DEMProcessing (string? jarg1, long jarg2, Dataset? jarg2_, string? jarg3, string? jarg4, long jarg5, DEMProcessingOptions? jarg5_, ProgressCallback? jarg6 = null) =>
-			(long) RunUtility (jarg5, jarg6, GDALDEMProcessingOptionsNew, GDALDEMProcessingOptionsFree, GDALDEMProcessingOptionsSetProgress,
+			RunUtility (jarg5, jarg6, GDALDEMProcessingOptionsNew, GDALDEMProcessingOptionsFree, GDALDEMProcessingOptionsSetProgress,
 				o => GDALDEMProcessing (jarg1, (IntPtr) jarg2, jarg3, jarg4, o, out _));
 
 		public static long Grid (string? jarg1, long jarg2, Dataset? jarg2_, long jarg3, GridOptions? jarg3_, ProgressCallback? jarg4 = null) =>
-			(long) RunUtility (jarg3, jarg4, GDALGridOptionsNew, GDALGridOptionsFree, GDALGridOptionsSetProgress,
+			RunUtility (jarg3, jarg4, GDALGridOptionsNew, GDALGridOptionsFree, GDALGridOptionsSetProgress,
 				o => GDALGrid (jarg1, (IntPtr) jarg2, o, out _));
 
 		public static int Rasterize (long jarg1, Dataset? jarg1_, long jarg2, Dataset? jarg2_, long jarg3, RasterizeOptions? jarg3_, ProgressCallback? jarg4 = null) =>
@@ -156,7 +156,7 @@ namespace org.gdal.gdal
 				o => GDALRasterize (null, (IntPtr) jarg1, (IntPtr) jarg2, o, out _)) != IntPtr.Zero ? 1 : 0;
 
 		public static long Rasterize (string? jarg1, long jarg2, Dataset? jarg2_, long jarg3, RasterizeOptions? jarg3_, ProgressCallback? jarg4 = null) =>
-			(long) RunUtility (jarg3, jarg4, GDALRasterizeOptionsNew, GDALRasterizeOptionsFree, GDALRasterizeOptionsSetProgress,
+			RunUtility (jarg3, jarg4, GDALRasterizeOptionsNew, GDALRasterizeOptionsFree, GDALRasterizeOptionsSetProgress,
 				o => GDALRasterize (jarg1, IntPtr.Zero, (IntPtr) jarg2, o, out _));
 
 		public static int Nearblack (long jarg1, Dataset? jarg1_, long jarg2, Dataset? jarg2_, long jarg3, NearblackOptions? jarg3_, ProgressCallback? jarg4 = null) =>
@@ -164,7 +164,7 @@ namespace org.gdal.gdal
 				o => GDALNearblack (null, (IntPtr) jarg1, (IntPtr) jarg2, o, out _)) != IntPtr.Zero ? 1 : 0;
 
 		public static long Nearblack (string? jarg1, long jarg2, Dataset? jarg2_, long jarg3, NearblackOptions? jarg3_, ProgressCallback? jarg4 = null) =>
-			(long) RunUtility (jarg3, jarg4, GDALNearblackOptionsNew, GDALNearblackOptionsFree, GDALNearblackOptionsSetProgress,
+			RunUtility (jarg3, jarg4, GDALNearblackOptionsNew, GDALNearblackOptionsFree, GDALNearblackOptionsSetProgress,
 				o => GDALNearblack (jarg1, IntPtr.Zero, (IntPtr) jarg2, o, out _));
 
 		public static int VectorTranslate (long jarg1, Dataset? jarg1_, long jarg2, Dataset? jarg2_, long jarg3, VectorTranslateOptions? jarg3_, ProgressCallback? jarg4 = null) =>
@@ -172,7 +172,7 @@ namespace org.gdal.gdal
 				o => GDALVectorTranslate (null, (IntPtr) jarg1, 1, new [] { (IntPtr) jarg2 }, o, out _)) != IntPtr.Zero ? 1 : 0;
 
 		public static long VectorTranslate (string? jarg1, long jarg2, Dataset? jarg2_, long jarg3, VectorTranslateOptions? jarg3_, ProgressCallback? jarg4 = null) =>
-			(long) RunUtility (jarg3, jarg4, GDALVectorTranslateOptionsNew, GDALVectorTranslateOptionsFree, GDALVectorTranslateOptionsSetProgress,
+			RunUtility (jarg3, jarg4, GDALVectorTranslateOptionsNew, GDALVectorTranslateOptionsFree, GDALVectorTranslateOptionsSetProgress,
 				o => GDALVectorTranslate (jarg1, IntPtr.Zero, 1, new [] { (IntPtr) jarg2 }, o, out _));
 	}
 }
