@@ -3,6 +3,7 @@
 using System;
 using System.Runtime.InteropServices;
 using java.util;
+using org.gdal.gdalconst;
 
 namespace org.gdal
 {
@@ -12,7 +13,9 @@ namespace org.gdal
 
 		/// <summary>The GDALDataType of a Java array's elements: byte, short, int, float, double.</summary>
 		internal static int DataType<T> () =>
-			default (T) switch { byte => 1, short => 3, int => 5, float => 6, _ => 7 };
+			default (T) switch {
+				byte => gdalconstConstants.GDT_Byte, short => gdalconstConstants.GDT_Int16, int => gdalconstConstants.GDT_Int32,
+				float => gdalconstConstants.GDT_Float32, _ => gdalconstConstants.GDT_Float64 };
 
 		internal static Vector? ToVector (string[]? items)
 		{
